@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using System.Globalization;
+using System.Resources;
+using System.Linq;
+using Ionic.Zip;
+using Tao.DevIl;
+
+namespace FS_Mod_Manager_5
+{
+    public partial class MainForm : Form
+    {
+        #region ..:: FS15 LogFile laden ::..
+        private async void LoadErrorLogFile_Async(string GamesErrorLogPath)
+        {
+            DRALAVEL.FS15_LoadErrorLogAsync TryLoadErrorLog = new DRALAVEL.FS15_LoadErrorLogAsync();
+            var fi = new FileInfo(GamesErrorLogPath);
+
+            // Create a new Progress.
+            var progress = new Progress<int>(LoadErrorLogFile_Progress);
+            var fillData = await TryLoadErrorLog.ReadTextFileAsync(fi, progress);
+
+            this.FillErrorLogDatagridView(fillData);
+
+            TryLoadErrorLog.Dispose();
+        }
+        #endregion
+
+        #region ..:: FS17 LogFile ::..
+
+        private async void LoadErrorLogFile_FS17_Async(string GamesErrorLogPath)
+        {
+            DRALAVEL.FS17_LoadErrorLogAsync TryLoadErrorLog = new DRALAVEL.FS17_LoadErrorLogAsync();
+            var fi = new FileInfo(GamesErrorLogPath);
+
+            // Create a new Progress.
+            var progress = new Progress<int>(LoadErrorLogFile_Progress);
+            var fillData = await TryLoadErrorLog.ReadTextFileAsync(fi, progress);
+
+            this.FillErrorLogDatagridView(fillData);
+
+            TryLoadErrorLog.Dispose();
+        }
+
+        #endregion
+
+        #region ..:: FS15 ::..
+
+        public DRALAVEL.FS15_ReturnValuesEventArgs TryOpenAllLocalMods_FS15(string aFileName)
+        {
+            DRALAVEL.FS15_TryOpenAllLocalMods localAccess = new DRALAVEL.FS15_TryOpenAllLocalMods();
+
+            // event abfangen ..
+            localAccess.ProcessCompleted += returnArgs =>
+            {
+                Debug.WriteLine("Finish");
+
+                LoadAllMods_DataTable = returnArgs.LocalMods;
+                LoadAllMods_DataView = LoadAllMods_DataTable.DefaultView;
+
+                // die Ansicht hierauf binden ..
+                MainForm_LocalModFolderTab_ModInfos_dataGridView.DataSource = LoadAllMods_DataView;
+                MainForm_LocalModFolderTab_ModInfos_dataGridView.Refresh();
+                this.setLanguage(currentLanguage);
+            };
+
+            localAccess.ShowModInformation += _returnArgs =>
+            {
+                this.LoadModFileInformations(_returnArgs);
+            };
+
+            localAccess.ModsInCategory += __returnArgs =>
+            {
+                string ModOfCategory = __returnArgs.ToString();
+                MessageBox.Show("FS15_ReturnValues = " + ModOfCategory);
+            };
+
+            localAccess.UpdateGamesSaveGameInfo += __returnArgs =>
+            {
+                // Message ins Log einfügen
+                this.MassageToLog(this.GetStringFromResource("MainForm_RichTextBox_AnalyseSaveGameFolder"));
+                this.MassageToLog(__returnArgs.ToString());
+                UpdateGamesSaveGameInfoFromLocalMods(__returnArgs);
+            };
+
+            // Create a new Progress.
+            var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
+
+            var model = localAccess.GetModelVariables();
+            model.ctrl = new Controller_FS15();
+
+            var das = localAccess.GetStorageDataTableAsync_FS15(aFileName, model.ctrl);
+
+            return model.ctrl;
+        }
+        #endregion
+
+        #region ..:: FS17 ::..
+
+        public DRALAVEL.FS17_ReturnValuesEventArgs TryOpenAllLocalMods_FS17(string aFileName)
+        {
+            DRALAVEL.FS17_TryOpenAllLocalMods localAccess = new DRALAVEL.FS17_TryOpenAllLocalMods();
+
+            // event abfangen ..
+            localAccess.ProcessCompleted += returnArgs =>
+            {
+                Debug.WriteLine("Finish");
+
+                LoadAllMods_DataTable = returnArgs.LocalMods;
+                LoadAllMods_DataView = LoadAllMods_DataTable.DefaultView;
+
+                // die Ansicht hierauf binden ..
+                MainForm_LocalModFolderTab_ModInfos_dataGridView.DataSource = LoadAllMods_DataView;
+                MainForm_LocalModFolderTab_ModInfos_dataGridView.Refresh();
+                setLanguage(currentLanguage);
+            };
+
+            localAccess.ShowModInformation += _returnArgs =>
+            {
+                this.LoadModFileInformations(_returnArgs);
+            };
+
+            localAccess.ModsInCategory += __returnArgs =>
+            {
+                string ModOfCategory = __returnArgs.ToString();
+                MessageBox.Show("FS17_ReturnValues = " + ModOfCategory);
+            };
+
+            localAccess.UpdateGamesSaveGameInfo += __returnArgs =>
+            {
+                // Message ins Log einfügen
+                this.MassageToLog(this.GetStringFromResource("MainForm_RichTextBox_AnalyseSaveGameFolder"));
+                this.MassageToLog(__returnArgs.ToString());
+                UpdateGamesSaveGameInfoFromLocalMods(__returnArgs);
+            };
+
+            // Create a new Progress.
+            var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
+
+            var model = localAccess.GetModelVariables();
+            model.ctrl = new Controller_FS17();
+
+            var das = localAccess.GetStorageDataTableAsync(aFileName, model.ctrl);
+
+            return model.ctrl;
+        }
+
+        #endregion
+
+        #region ..:: Verschieben und Kopieren ::..
+        public async void MoveFilesToNewModFolder(DRALAVEL.CopyFiles.CopyOrMove CopyOrMoveTheMods)
+        {
+            List<string> filesToCopy = new List<string>();
+
+            MainForm_LocalModFolderTab_ModInfos_dataGridView.CellPainting -= new DataGridViewCellPaintingEventHandler(MainForm_LocalModFolderTab_ModInfos_dataGridView_CellPainting);
+
+            FolderBrowserDialog folderBrowser = new FolderBrowserDialog();
+            folderBrowser.SelectedPath = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text;
+
+            if (folderBrowser.ShowDialog() == DialogResult.OK)
+            {
+                string selectedPath = "ModPath = '" + folderBrowser.SelectedPath.Replace("'", "''") + "'";
+                var foundRows = FSModManager5Settings_ds.Tables["ModFolders"].Select(selectedPath);
+
+                if (foundRows.Length <= 0)
+                {
+                    var newExcelFileRow = FSModManager5Settings_ds.Tables["ModFolders"].NewRow();
+
+                    newExcelFileRow["IsDefault"] = false;
+                    newExcelFileRow["Game"] = MainForm_LocalModFolderTab_SelectGame_comboBox.Text;
+                    newExcelFileRow["Description"] = DateTime.Now;
+                    newExcelFileRow["ModPath"] = folderBrowser.SelectedPath;
+                    newExcelFileRow["ServerAddress"] = "";
+                    newExcelFileRow["UserName"] = "";
+                    newExcelFileRow["Password"] = "";
+
+                    FSModManager5Settings_ds.Tables["ModFolders"].Rows.Add(newExcelFileRow);
+
+                    saveFSModManager5Settings();
+                }
+
+                if (MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows.Count > 0)
+                {
+                    foreach (DataGridViewRow l_Row in MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows)
+                    {
+                        if (Convert.ToBoolean(l_Row.Cells["Selected"].Value) == true)
+                        {
+                            filesToCopy.Add(MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text + "\\" + l_Row.Cells["FileName"].Value);
+                        }
+                    }
+                }
+
+                Boolean CopyOrMoveOverwriteFiles = false;
+
+                List<string> filesInSelectedFolder = new List<string>();
+
+                foreach (string sourceLocation in Directory.GetFiles(folderBrowser.SelectedPath).ToList())
+                {
+                    filesInSelectedFolder.Add(Path.GetFileName(sourceLocation));
+                }
+
+                foreach (string input in filesToCopy)
+                {
+                    string fileName = Path.GetFileName(input);
+
+                    if (filesInSelectedFolder.Contains(fileName))
+                    {                    
+                        ResourceSet rm = MyLanguages.Languages.ResourceManager.GetResourceSet(new CultureInfo(currentLanguage), true, true);
+
+                        DialogResult dialogResult = MessageBox.Show(rm.GetString("QuestionOverwriteExistingFile"), "", MessageBoxButtons.YesNo);
+                        if (dialogResult == DialogResult.Yes)
+                        {
+                            CopyOrMoveOverwriteFiles = true;
+                        }
+
+                        break;
+                    }
+                }
+
+                MainForm_LocalModFolderTab_ModInfos_dataGridView.CellPainting += new DataGridViewCellPaintingEventHandler(MainForm_LocalModFolderTab_ModInfos_dataGridView_CellPainting);
+
+                var reportCopyFileProgressHandler = new Progress<int>(ReportCopyFileProgress);
+                var copyFilesOverhallProgressHandler = new Progress<int>(ReportCopyFilesOverhallProgress);
+                var reportCopyCurrentFileNameHandler = new Progress<string>(ReportCopyCurrentFileName);
+                var reportCopyProcessCompletedHandler = new Progress<Boolean>(ReportCopyProcessCompleted);
+
+                MainForm_LocalModFolderTab_CurrentDownload_progressBar.Maximum = 100;
+                MainForm_LocalModFolderTab_overhallDownload_progressBar.Maximum = 100;
+
+                // die Kopierklasse aufrufen
+                DRALAVEL.CopyFiles CopyAllSelectedFilesToFolder = new DRALAVEL.CopyFiles();
+
+                Boolean operationActived = await CopyAllSelectedFilesToFolder.MoveFilesToFolder(CopyOrMoveTheMods,
+                                                                                                CopyOrMoveOverwriteFiles,
+                                                                                                filesToCopy,
+                                                                                                folderBrowser.SelectedPath,
+                                                                                                reportCopyCurrentFileNameHandler,
+                                                                                                reportCopyFileProgressHandler,
+                                                                                                copyFilesOverhallProgressHandler,
+                                                                                                reportCopyProcessCompletedHandler);
+
+                CopyAllSelectedFilesToFolder.Dispose();
+            }
+            else
+            {
+                MainForm_LocalModFolderTab_ModInfos_dataGridView.CellPainting += new DataGridViewCellPaintingEventHandler(MainForm_LocalModFolderTab_ModInfos_dataGridView_CellPainting);
+            }
+        }
+        #endregion
+    }
+}
