@@ -211,7 +211,7 @@ namespace FS_Mod_Manager_5
                 MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["Name"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_Name");
                 MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["Version"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_Version");
                 MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["Author"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_Author");
-                MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["Filename"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_FileName");
+                MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["FileName"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_FileName");
                 MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["Size"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_Size");
                 MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["Issues"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_Issues");
                 MainForm_LocalModFolderTab_ModInfos_dataGridView.Columns["Active"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_LocalModFolderTab_ModInfos_dataGridView_HeaderText_Active");

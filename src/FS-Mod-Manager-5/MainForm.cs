@@ -16,6 +16,8 @@ using System.Resources;
 using System.Drawing.Imaging;
 using System.Deployment.Application;
 using WinFormControls;
+using System.Net;
+using HtmlAgilityPack;
 using Directory = System.IO.Directory;
 
 namespace FS_Mod_Manager_5
@@ -87,6 +89,157 @@ namespace FS_Mod_Manager_5
             }
         }
 
+        #region Server Mods
+
+        /// <summary>
+        /// Liest die Mods vom Webinterface des Servers, der beim Modordner eingetragen ist, und ergänzt damit die Modliste:
+        /// IsOnServer, NeedUpdate (der Hash unterscheidet sich) und eine Zeile für jeden Mod, der nur auf dem Server liegt.
+        /// Jede Zeile der Modliste des Servers: Name, Version, Autor, Link auf die Datei, Größe in Bytes, MD5 Hash.
+        /// </summary>
+        private async void LoadServerMods(string modPath)
+        {
+            DataRow[] modFolder = FindModFolder(modPath);
+            ServerAndModInfo_ds = null;
+
+            if (modFolder.Length == 0 || String.IsNullOrEmpty(modFolder[0]["ServerAddress"].ToString()))
+            {
+                return;
+            }
+
+            string ServerAddress = modFolder[0]["ServerAddress"].ToString();
+            string UserName = modFolder[0]["UserName"].ToString();
+            string Password = modFolder[0]["Password"].ToString();
+
+            webex = new WebClientEx();
+            webex.DownloadProgressChanged += DownloadProgressChanged;
+            webex.DownloadFileCompleted += DownloadFileCompleted;
+
+            HtmlAgilityPack.HtmlDocument modsPage = new HtmlAgilityPack.HtmlDocument();
+            try
+            {
+                if (!(String.IsNullOrEmpty(UserName) || String.IsNullOrEmpty(Password)))
+                {
+                    await webex.DownloadStringTaskAsync(ServerAddress + "?lang=de&login=&username=" + Uri.EscapeDataString(UserName) + "&password=" + Uri.EscapeDataString(Password));
+                }
+                modsPage.LoadHtml(await webex.DownloadStringTaskAsync(ServerAddress));
+            }
+            catch (WebException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+
+            DataSet serverAndModInfo = new DataSet();
+            DataTable serverMods = serverAndModInfo.Tables.Add("ModInfos");
+            serverMods.Columns.Add("FileName", typeof(string));
+            serverMods.Columns.Add("DownloadLink", typeof(string));
+            serverMods.Columns.Add("Size", typeof(double));
+
+            foreach (HtmlNode modRow in modsPage.DocumentNode.SelectNodes("//tr[td]") ?? Enumerable.Empty<HtmlNode>())
+            {
+                string[] cells = modRow.SelectNodes("td").Select(cell => HtmlEntity.DeEntitize(cell.InnerText).Trim()).ToArray();
+                HtmlNode link = modRow.SelectSingleNode(".//a[@href]");
+                if (cells.Length < 6 || link == null)
+                {
+                    continue;
+                }
+
+                Uri downloadLink = new Uri(new Uri(ServerAddress), HtmlEntity.DeEntitize(link.GetAttributeValue("href", string.Empty)));
+                string fileName = Uri.UnescapeDataString(Path.GetFileName(downloadLink.AbsolutePath));
+                double size = double.Parse(cells[4], CultureInfo.InvariantCulture);
+                serverMods.Rows.Add(fileName, downloadLink.AbsoluteUri, size);
+
+                DataRow[] localMod = LoadAllMods_DataTable.Select("FileName = '" + fileName.Replace("'", "''") + "'");
+                if (localMod.Length > 0)
+                {
+                    localMod[0]["IsOnServer"] = true;
+                    localMod[0]["NeedUpdate"] = localMod[0]["Hash"].ToString() != cells[5];
+                }
+                else
+                {
+                    DataRow serverOnlyMod = LoadAllMods_DataTable.NewRow();
+                    serverOnlyMod["Name"] = cells[0];
+                    serverOnlyMod["Version"] = cells[1];
+                    serverOnlyMod["Author"] = cells[2];
+                    serverOnlyMod["FileName"] = fileName;
+                    serverOnlyMod["Size"] = TryOpenAllLocalMods.SizeText(size);
+                    serverOnlyMod["Hash"] = cells[5];
+                    serverOnlyMod["IsOnServer"] = true;
+                    serverOnlyMod["IsLocalFile"] = false;
+                    LoadAllMods_DataTable.Rows.Add(serverOnlyMod);
+                }
+            }
+
+            ServerAndModInfo_ds = serverAndModInfo;
+        }
+
+        /// <summary>
+        /// Startet den Download der gewählten Mods des Servers, ein zweiter Klick bricht ihn ab.
+        /// </summary>
+        private void MainForm_LocalModFolderTab_ToggleDownload_button_Click(object sender, EventArgs e)
+        {
+            if (webex != null && webex.IsBusy)
+            {
+                webex.CancelAsync();
+                return;
+            }
+
+            if (ServerAndModInfo_ds == null || webex == null)
+            {
+                return;
+            }
+
+            DataSet downloads = ServerAndModInfo_ds.Clone();
+            foreach (DataRow serverMod in ServerAndModInfo_ds.Tables["ModInfos"].Rows)
+            {
+                if (LoadAllMods_DataTable.Select("Selected = true AND FileName = '" + serverMod["FileName"].ToString().Replace("'", "''") + "'").Length > 0)
+                {
+                    downloads.Tables["ModInfos"].ImportRow(serverMod);
+                }
+            }
+
+            if (downloads.Tables["ModInfos"].Rows.Count > 0)
+            {
+                ServerAndModInfo_ds = downloads;
+                TotalDownloadSize = (double)downloads.Tables["ModInfos"].Compute("Sum(Size)", string.Empty);
+                total_downloaded_Bytes = 0;
+                temp_bytes_from_download = 0;
+                StartedDownloadStopWach.Restart();
+                MainForm_LocalModFolderTab_ToggleDownload_button.Image = global::FS_Mod_Manager_5.Properties.Resources.Download_Canceled;
+                start_download(ServerAndModInfo_ds);
+            }
+        }
+
+        /// <summary>
+        /// Läd den ersten Mod der Liste als .incompleteDownload in den Modordner, DownloadFileCompleted macht mit dem nächsten weiter.
+        /// </summary>
+        private void start_download(DataSet serverAndModInfo)
+        {
+            DataRow serverMod = serverAndModInfo.Tables["ModInfos"].Rows[0];
+            currentFile = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text + "\\" + serverMod["FileName"] + ".incompleteDownload";
+            MainForm_LocalModFolderTab_CurrentDownload_progressBar.Text = serverMod["FileName"].ToString();
+            webex.DownloadFileAsync(new Uri(serverMod["DownloadLink"].ToString()), currentFile);
+        }
+
+        /// <summary>
+        /// Fortschritt der Datei im oberen Balken, Gesamtfortschritt und Restzeit im unteren
+        /// </summary>
+        private void DownloadProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e)
+        {
+            total_downloaded_Bytes += e.BytesReceived - temp_bytes_from_download;
+            temp_bytes_from_download = e.BytesReceived;
+
+            MainForm_LocalModFolderTab_CurrentDownload_progressBar.Value = Math.Max(0, e.ProgressPercentage);
+            if (total_downloaded_Bytes > 0)
+            {
+                MainForm_LocalModFolderTab_overhallDownload_progressBar.Value = (int)Math.Min(100, total_downloaded_Bytes * 100 / TotalDownloadSize);
+                double secondsLeft = StartedDownloadStopWach.Elapsed.TotalSeconds * Math.Max(0, TotalDownloadSize - total_downloaded_Bytes) / total_downloaded_Bytes;
+                MainForm_LocalModFolderTab_overhallDownload_progressBar.Text = TimeSpan.FromSeconds(secondsLeft).ToString(@"hh\:mm\:ss");
+            }
+        }
+
+        #endregion Server Mods
+
         #region Handeles
 
         /// <summary>
@@ -140,12 +293,7 @@ namespace FS_Mod_Manager_5
 
         private async void CopyModFilesAsync(CopyFiles.CopyOrMove CopyOrMoveTheMods)
         {
-            await CopyFiles.CopyFilesAsync(myCopyOrMove: CopyOrMoveTheMods
-                , myFileList: MainForm_LocalModFolderTab_ModInfos_dataGridView
-                , myProgress_ReportCopyFileProgress: ReportCopyFileProgress
-                , myProgress_ReportCopyFilesOverhallProgress: ReportCopyFilesOverhallProgress
-                , myProgress_ReportCopyCurrentFileName: ReportCopyCurrentFileName
-                , myProgress_ReportCopyProcessCompleted: ReportCopyProcessCompleted);
+            MoveFilesToNewModFolder(CopyOrMoveTheMods);
         }
 
         private void ReportCopyFileProgress(int value)

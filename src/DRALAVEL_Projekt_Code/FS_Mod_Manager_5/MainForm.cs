@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Resources;
 using System.Linq;
+using System.Xml.Linq;
 using Ionic.Zip;
 using Tao.DevIl;
 
@@ -15,6 +16,45 @@ namespace FS_Mod_Manager_5
 {
     public partial class MainForm : Form
     {
+        /// <summary>
+        /// Läd das Fehler Log des im Tab gewählten Spiels
+        /// </summary>
+        private void LoadErrorLogAsync()
+        {
+            if (MainForm_ErrorLogTab_SelectGame_comboBox.Text == DRALAVEL.Utilitys.whichGame.FarmingSimulator2015.ToString())
+            {
+                LoadErrorLogFile_Async(DRALAVEL.Utilitys.FS15_ErrorLog_Path);
+            }
+            else
+            {
+                LoadErrorLogFile_FS17_Async(DRALAVEL.Utilitys.FS17_ErrorLog_Path);
+            }
+        }
+
+        private void LoadErrorLogFile_Progress(int value)
+        {
+            MainForm_ErrorLogTab_LoadLogFileProgress_textProgressBar.Visible = true;
+            MainForm_ErrorLogTab_LoadLogFileProgress_textProgressBar.Value = value;
+            MainForm_ErrorLogTab_LoadLogFileProgress_textProgressBar.Text = value + " %";
+        }
+
+        private void FillErrorLogDatagridView(DRALAVEL.FS15_ReturnValuesReadErrorLogEventArgs result)
+        {
+            FillErrorLogDatagridView(result.ErrorLog_DataTable);
+        }
+
+        private void FillErrorLogDatagridView(DRALAVEL.FS17_ReturnValuesReadErrorLogEventArgs result)
+        {
+            FillErrorLogDatagridView(result.ErrorLog_DataTable);
+        }
+
+        private void FillErrorLogDatagridView(DataTable errorLog)
+        {
+            ErrorLog_Datatable.Clear();
+            ErrorLog_Datatable.Merge(errorLog);
+            setLanguage(currentLanguage);
+        }
+
         #region ..:: FS15 LogFile laden ::..
         private async void LoadErrorLogFile_Async(string GamesErrorLogPath)
         {
@@ -45,6 +85,112 @@ namespace FS_Mod_Manager_5
             this.FillErrorLogDatagridView(fillData);
 
             TryLoadErrorLog.Dispose();
+        }
+
+        #endregion
+
+        #region ..:: Mods laden ::..
+
+        /// <summary>
+        /// Läd alle Mods des Ordners, mit dem Leser für das Spiel des Ordners
+        /// </summary>
+        public void LoadAllModsFromFolder(string modPath)
+        {
+            DataRow[] modFolder = FindModFolder(modPath);
+
+            if (modFolder.Length > 0)
+            {
+                if (modFolder[0]["Game"].ToString() == DRALAVEL.Utilitys.whichGame.FarmingSimulator2015.ToString())
+                {
+                    TryOpenAllLocalMods_FS15(modPath);
+                }
+                else
+                {
+                    TryOpenAllLocalMods_FS17(modPath);
+                }
+            }
+        }
+
+        private void LoadAllMods_DataView_ProgressBarUpdate(int value)
+        {
+            MainForm_LocalModFolderTab_CurrentDownload_progressBar.Value = value;
+        }
+
+        /// <summary>
+        /// Zeigt die Anzahl der gelesenen Mods und ergänzt die Liste um die Mods des Servers
+        /// </summary>
+        private void LoadModFileInformations(int countedMods)
+        {
+            MainForm_ModFolderTab_CountedMods_Label.Text = countedMods + " Mods";
+            LoadServerMods(MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text);
+        }
+
+        /// <summary>
+        /// Trägt bei jedem Mod ein, in welchen Spielständen (savegameN\careerSavegame.xml) er benutzt wird
+        /// </summary>
+        private void UpdateGamesSaveGameInfoFromLocalMods(string gameFolder)
+        {
+            if (!Directory.Exists(gameFolder))
+            {
+                return;
+            }
+
+            foreach (string saveGameFolder in Directory.GetDirectories(gameFolder, "savegame*").OrderBy(folder => folder))
+            {
+                string careerSavegame = saveGameFolder + "\\careerSavegame.xml";
+                if (File.Exists(careerSavegame))
+                {
+                    string saveGame = Path.GetFileName(saveGameFolder);
+                    HashSet<string> usedMods = new HashSet<string>(XDocument.Load(careerSavegame).Descendants("mod").Select(mod => (string)mod.Attribute("modName")));
+
+                    foreach (DataRow mod in LoadAllMods_DataTable.Rows)
+                    {
+                        if (usedMods.Contains(Path.GetFileNameWithoutExtension(mod["FileName"].ToString())))
+                        {
+                            mod["Active"] = string.IsNullOrEmpty(mod["Active"].ToString()) ? saveGame : mod["Active"] + ", " + saveGame;
+                        }
+                    }
+                }
+            }
+        }
+
+        private void MassageToLog(string message)
+        {
+            Debug.WriteLine(message);
+        }
+
+        private string GetStringFromResource(string key)
+        {
+            return MyLanguages.Languages.ResourceManager.GetResourceSet(new CultureInfo(currentLanguage), true, true).GetString(key);
+        }
+
+        /// <summary>
+        /// Zeigt Store Info und Inhalt (Store Items) des gewählten Mods
+        /// </summary>
+        private void LoadModDetails()
+        {
+            MainForm_ModDetails_UC_flowLayoutPanel.Controls.Clear();
+
+            DataGridViewRow selectedMod = MainForm_LocalModFolderTab_ModInfos_dataGridView.CurrentRow;
+            DataRow[] modFolder = FindModFolder(MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text);
+            string modFile = selectedMod == null ? string.Empty : MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text + "\\" + selectedMod.Cells["FileName"].Value;
+
+            // kein Mod gewählt oder ein Mod, der nur auf dem Server liegt
+            if (modFolder.Length == 0 || !File.Exists(modFile))
+            {
+                setModDetailsStoreInfo(null, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                return;
+            }
+
+            DRALAVEL.LoadModDetails_FS15 modDetails = FS15Mods;
+            if (modFolder[0]["Game"].ToString() == DRALAVEL.Utilitys.whichGame.FarmingSimulator2017.ToString())
+            {
+                modDetails = FS17Mods;
+            }
+
+            modDetails.LoadModDetails(modFile, currentLanguage);
+            setModDetailsStoreInfo(modDetails.StoreIcon, modDetails.Titel, modDetails.Author, modDetails.Version, modDetails.Multiplayer, modDetails.Description, modDetails.FileName, modDetails.FileSize);
+            MainForm_ModDetails_UC_flowLayoutPanel.Controls.AddRange(modDetails.StoreItems.ToArray());
         }
 
         #endregion
@@ -94,7 +240,7 @@ namespace FS_Mod_Manager_5
             var model = localAccess.GetModelVariables();
             model.ctrl = new Controller_FS15();
 
-            var das = localAccess.GetStorageDataTableAsync_FS15(aFileName, model.ctrl);
+            var das = localAccess.GetStorageDataTableAsync_FS15(aFileName, model.ctrl, progress, currentLanguage);
 
             return model.ctrl;
         }
@@ -145,7 +291,7 @@ namespace FS_Mod_Manager_5
             var model = localAccess.GetModelVariables();
             model.ctrl = new Controller_FS17();
 
-            var das = localAccess.GetStorageDataTableAsync(aFileName, model.ctrl);
+            var das = localAccess.GetStorageDataTableAsync(aFileName, model.ctrl, progress, currentLanguage);
 
             return model.ctrl;
         }

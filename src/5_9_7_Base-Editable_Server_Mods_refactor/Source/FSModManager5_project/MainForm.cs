@@ -327,6 +327,45 @@ namespace FS_Mod_Manager_5
             }
         }
 
+        /// <summary>
+        /// Macht den Modordner zum Standard seines Spiels; jedes Spiel hat höchstens einen Standard-Modordner.
+        /// </summary>
+        /// <param name="row">Zeile in der Tabelle ModFolders</param>
+        public void setDefaultModFolder_InDatagridview(int row)
+        {
+            DataTable modFolders = FSModManager5Settings_ds.Tables["ModFolders"];
+            foreach (DataRow modFolder in modFolders.Select("Game = '" + modFolders.Rows[row]["Game"].ToString().Replace("'", "''") + "'"))
+            {
+                modFolder["IsDefault"] = false;
+            }
+            modFolders.Rows[row]["IsDefault"] = true;
+
+            MainForm_SettingsTab_ModFolderSettings_dataGridView.Refresh();
+            saveFSModManager5Settings();
+        }
+
+        /// <summary>
+        /// Wählt beim Start den Standard-Modordner des gewählten Spiels und läd seine Mods.
+        /// </summary>
+        public void getDefaultModFolders()
+        {
+            var foundRows = FSModManager5Settings_ds.Tables["ModFolders"].Select("IsDefault = true AND Game = '" + MainForm_LocalModFolderTab_SelectGame_comboBox.Text + "'");
+
+            if (foundRows.Length > 0)
+            {
+                MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text = foundRows[0]["ModPath"].ToString();
+                LoadAllModsFromFolder(MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text);
+            }
+        }
+
+        /// <summary>
+        /// Die Einstellungen des Modordners (Spiel, Server) zu seinem Pfad
+        /// </summary>
+        private DataRow[] FindModFolder(string modPath)
+        {
+            return FSModManager5Settings_ds.Tables["ModFolders"].Select("ModPath = '" + modPath.Replace("'", "''") + "'");
+        }
+
         private void MainForm_ErrorLogTab_LoadErrorLogFile_pictureBox_Click(object sender, EventArgs e)
         {
             LoadErrorLogAsync();

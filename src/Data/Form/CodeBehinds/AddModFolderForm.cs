@@ -2,7 +2,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using FS_Mod_Manager_5.MyLanguages;
-using DRALAVEL.Utilitys;
+using static DRALAVEL.Utilitys;
 
 namespace FS_Mod_Manager_5.UserForms
 {

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace DRALAVEL
 {
-    internal class CopyFiles
+    public class CopyFiles
     {
         public enum CopyOrMove
         {

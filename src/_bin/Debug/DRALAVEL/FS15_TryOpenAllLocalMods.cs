@@ -1,0 +1,35 @@
+using System;
+using System.Threading.Tasks;
+
+namespace DRALAVEL
+{
+    /// <summary>
+    /// Liest alle Mods eines FS15 Modordners
+    /// </summary>
+    public class FS15_TryOpenAllLocalMods : TryOpenAllLocalMods
+    {
+        /// <summary>
+        /// Meldet die gelesenen Mods (LocalMods)
+        /// </summary>
+        public event Action<FS15_ReturnValuesEventArgs> ProcessCompleted;
+
+        public FS15_ReturnValuesEventArgs ctrl;
+
+        protected override Utilitys.whichGame Game
+        {
+            get { return Utilitys.whichGame.FarmingSimulator2015; }
+        }
+
+        public FS15_TryOpenAllLocalMods GetModelVariables()
+        {
+            return this;
+        }
+
+        public async Task GetStorageDataTableAsync_FS15(string modFolder, FS15_ReturnValuesEventArgs ctrl, IProgress<int> progress, string language)
+        {
+            ctrl.LocalMods = await ReadAllModsAsync(modFolder, language, progress);
+            ProcessCompleted?.Invoke(ctrl);
+            ReportModsRead(ctrl.LocalMods);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Threading.Tasks;
+
+namespace DRALAVEL
+{
+    /// <summary>
+    /// Liest alle Mods eines FS17 Modordners
+    /// </summary>
+    public class FS17_TryOpenAllLocalMods : TryOpenAllLocalMods
+    {
+        /// <summary>
+        /// Meldet die gelesenen Mods (LocalMods)
+        /// </summary>
+        public event Action<FS17_ReturnValuesEventArgs> ProcessCompleted;
+
+        public FS17_ReturnValuesEventArgs ctrl;
+
+        protected override Utilitys.whichGame Game
+        {
+            get { return Utilitys.whichGame.FarmingSimulator2017; }
+        }
+
+        public FS17_TryOpenAllLocalMods GetModelVariables()
+        {
+            return this;
+        }
+
+        public async Task GetStorageDataTableAsync(string modFolder, FS17_ReturnValuesEventArgs ctrl, IProgress<int> progress, string language)
+        {
+            ctrl.LocalMods = await ReadAllModsAsync(modFolder, language, progress);
+            ProcessCompleted?.Invoke(ctrl);
+            ReportModsRead(ctrl.LocalMods);
+        }
+    }
+}
