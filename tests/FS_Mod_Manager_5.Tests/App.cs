@@ -40,13 +40,20 @@ namespace FS_Mod_Manager_5.Tests
         private static readonly BlockingCollection<Action> UiThread = StartUiThread();
         private static App current;
 
+        /// <summary>Mono's controls put their own context back; async work started by a click must see this one.</summary>
+        private static void EnsureContext()
+        {
+            if (!(SynchronizationContext.Current is CatchingContext))
+            {
+                SynchronizationContext.SetSynchronizationContext(new CatchingContext());
+            }
+        }
+
         private static BlockingCollection<Action> StartUiThread()
         {
             BlockingCollection<Action> work = new BlockingCollection<Action>();
             Thread ui = new Thread(() =>
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                Application.ThreadException += (s, e) => current.uiError = current.uiError ?? e.Exception;
                 foreach (Action test in work.GetConsumingEnumerable())
                 {
                     test();
@@ -58,8 +65,43 @@ namespace FS_Mod_Manager_5.Tests
             return work;
         }
 
+        /// <summary>
+        /// Mono drops an exception thrown in work posted to the window (async continuations, progress reports):
+        /// this context hands it to the running test instead.
+        /// </summary>
+        private sealed class CatchingContext : SynchronizationContext
+        {
+            private readonly WindowsFormsSynchronizationContext window = new WindowsFormsSynchronizationContext();
+
+            public override void Send(SendOrPostCallback work, object state)
+            {
+                window.Send(work, state);
+            }
+
+            public override void Post(SendOrPostCallback work, object state)
+            {
+                window.Post(s =>
+                {
+                    try
+                    {
+                        work(s);
+                    }
+                    catch (Exception ex)
+                    {
+                        current.uiError = current.uiError ?? ex;
+                    }
+                }, state);
+            }
+
+            public override SynchronizationContext CreateCopy()
+            {
+                return this;
+            }
+        }
+
         private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
         private Exception uiError;
+        private Stopwatch unanswered = Stopwatch.StartNew();
 
         public static void Run(Action<App> test)
         {
@@ -144,6 +186,7 @@ namespace FS_Mod_Manager_5.Tests
         public void Click(string name)
         {
             Control control = Find<Control>(name);
+            EnsureContext();
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
             Pump();
         }
@@ -163,6 +206,12 @@ namespace FS_Mod_Manager_5.Tests
         public static Action<Form> Press(string button)
         {
             return dialog => dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+        }
+
+        /// <summary>The question or message a message box shows (Mono draws it, no label holds it).</summary>
+        public static string MessageText(Form messageBox)
+        {
+            return (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(messageBox);
         }
 
         /// <summary>Answers a folder dialog: opens the tree down to the folder, selects it and presses OK.</summary>
@@ -200,18 +249,30 @@ namespace FS_Mod_Manager_5.Tests
 
         private void AnswerOpenDialog()
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible && f.Modal);
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible && f.Modal && !"answered".Equals(f.Tag));
+            unanswered = dialog == null || answers.Count > 0 ? Stopwatch.StartNew() : unanswered;
+            if (dialog != null && answers.Count == 0 && unanswered.Elapsed > TimeSpan.FromSeconds(10))
+            {
+                uiError = uiError ?? new InvalidOperationException("no answer for the dialog " + dialog.GetType().Name + " " + dialog.Text);
+                dialog.Close();
+            }
             if (dialog != null && answers.Count > 0)
             {
-                try
+                // posted, not run in the tick: an answer may open the next dialog, which the next tick answers
+                Action<Form> answer = answers.Dequeue();
+                dialog.Tag = "answered";
+                dialog.BeginInvoke(new Action(() =>
                 {
-                    answers.Dequeue()(dialog);
-                }
-                catch (Exception ex)
-                {
-                    uiError = uiError ?? ex;
-                    dialog.Close();
-                }
+                    try
+                    {
+                        answer(dialog);
+                    }
+                    catch (Exception ex)
+                    {
+                        uiError = uiError ?? ex;
+                        dialog.Close();
+                    }
+                }));
             }
         }
 
@@ -231,6 +292,7 @@ namespace FS_Mod_Manager_5.Tests
 
         public void Pump()
         {
+            EnsureContext();
             for (int i = 0; i < 5; i++)
             {
                 Application.DoEvents();

@@ -325,7 +325,9 @@ namespace FS_Mod_Manager_5
                     newExcelFileRow["UserName"] = "";
                     newExcelFileRow["Password"] = "";
 
+                    string modFolder = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text;
                     FSModManager5Settings_ds.Tables["ModFolders"].Rows.Add(newExcelFileRow);
+                    MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text = modFolder; // unter Mono verliert die ComboBox sonst ihre Auswahl
 
                     saveFSModManager5Settings();
                 }

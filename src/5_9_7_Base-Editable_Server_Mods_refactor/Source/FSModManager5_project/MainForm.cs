@@ -201,7 +201,9 @@ namespace FS_Mod_Manager_5
             {
                 MainForm_splitContainer.SplitterDistance = MainForm_splitContainer.Size.Width - 5;
                 string filter = string.Format("{0}", "1=1");
+                string modFolder = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text;
                 FSModManager5Settings_Modfolder_Dataview.RowFilter = filter;
+                MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text = modFolder; // unter Mono verliert die ComboBox sonst ihre Auswahl
             }
         }
 
@@ -461,7 +463,9 @@ namespace FS_Mod_Manager_5
             string filter = string.Format("{0}", "1=1");
             filter = filter + "and [Game] + '' LIKE '%" + MainForm_LocalModFolderTab_SelectGame_comboBox.Text + "%'";
 
+            string modFolder = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text;
             FSModManager5Settings_Modfolder_Dataview.RowFilter = filter;
+            MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text = modFolder; // unter Mono verliert die ComboBox sonst ihre Auswahl
         }
 
         private void MainForm_LocalModFolderTab_LoadAllMods_button_Click(object sender, EventArgs e)
