@@ -191,6 +191,15 @@ namespace FS_Mod_Manager_5.Tests
             Pump();
         }
 
+        /// <summary>Chooses an entry of a combo box as the user does (SelectionChangeCommitted).</summary>
+        public void Choose(string comboBox, string entry)
+        {
+            ComboBox combo = Find<ComboBox>(comboBox);
+            combo.Text = entry;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+            Pump();
+        }
+
         public void SelectTab(string tabPage)
         {
             Find<TabControl>("MainForm_tabControl").SelectedTab = Find<TabPage>(tabPage);
