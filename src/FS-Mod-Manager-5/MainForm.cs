@@ -111,8 +111,6 @@ namespace FS_Mod_Manager_5
             string Password = modFolder[0]["Password"].ToString();
 
             webex = new WebClientEx();
-            webex.DownloadProgressChanged += DownloadProgressChanged;
-            webex.DownloadFileCompleted += DownloadFileCompleted;
 
             HtmlAgilityPack.HtmlDocument modsPage = new HtmlAgilityPack.HtmlDocument();
             try
@@ -205,6 +203,8 @@ namespace FS_Mod_Manager_5
                 total_downloaded_Bytes = 0;
                 temp_bytes_from_download = 0;
                 StartedDownloadStopWach.Restart();
+                webex.DownloadProgressChanged += DownloadProgressChanged;
+                webex.DownloadFileCompleted += DownloadFileCompleted;
                 MainForm_LocalModFolderTab_ToggleDownload_button.Image = global::FS_Mod_Manager_5.Properties.Resources.Download_Canceled;
                 start_download(ServerAndModInfo_ds);
             }

@@ -80,6 +80,7 @@ namespace FS_Mod_Manager_5.Tests
 
                         Assert.Equal(new[] { "A.zip False False True", "B.zip True True True", "C.zip True False False" },
                                      mods.Rows.Cast<DataRow>().Select(r => r["FileName"] + " " + r["IsOnServer"] + " " + r["NeedUpdate"] + " " + r["IsLocalFile"]));
+                        Assert.Equal(0, app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Value);
                         Assert.Equal("C", app.Mod("C.zip")["Name"]);
                         Assert.Equal("2.0", app.Mod("C.zip")["Version"]);
 
