@@ -53,6 +53,7 @@ namespace FS_Mod_Manager_5
             ErrorLog_Datatable.Clear();
             ErrorLog_Datatable.Merge(errorLog);
             setLanguage(currentLanguage);
+            MainForm_ErrorLogTab_ErrorLog_dataGridView.AutoResizeColumns();
         }
 
         #region ..:: FS15 LogFile laden ::..
@@ -122,6 +123,7 @@ namespace FS_Mod_Manager_5
         private void LoadModFileInformations(int countedMods)
         {
             MainForm_ModFolderTab_CountedMods_Label.Text = countedMods + " Mods";
+            MainForm_LocalModFolderTab_ModInfos_dataGridView.AutoResizeColumns();
             LoadServerMods(MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text);
         }
 
