@@ -15,7 +15,25 @@ namespace FS_Mod_Manager_5.Tests
     {
         private const string FS17 = "FarmingSimulator2017";
 
-        /// <summary>Starts stubs/fs_dedicated_server.py for the folder; returns it and the list page's address.</summary>
+        /// <summary>Runs the test with stubs/fs_dedicated_server.py serving a folder of its own.</summary>
+        private static void WithServer(string arguments, Action<App, string, string> test)
+        {
+            App.Run(app =>
+            {
+                string serverFolder = Path.Combine(app.Root, "Server");
+                Directory.CreateDirectory(serverFolder);
+                Process server = StartServer(serverFolder, arguments, out string address);
+                try
+                {
+                    test(app, serverFolder, address);
+                }
+                finally
+                {
+                    server.Kill();
+                }
+            });
+        }
+
         private static Process StartServer(string folder, string arguments, out string address)
         {
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
@@ -29,7 +47,6 @@ namespace FS_Mod_Manager_5.Tests
                 RedirectStandardError = true,
             });
             Assert.StartsWith("serving", server.StandardOutput.ReadLine());
-            server.ErrorDataReceived += (s, e) => { };
             server.BeginErrorReadLine();
             address = "http://127.0.0.1:" + port + "/mods.html";
             return server;
@@ -46,7 +63,7 @@ namespace FS_Mod_Manager_5.Tests
             return folder;
         }
 
-        private static void AddLogin(App app, string folder)
+        private static void AddLogin(App app)
         {
             DataSet settings = app.Settings();
             settings.Tables["ModFolders"].Rows[0]["UserName"] = "admin";
@@ -64,82 +81,58 @@ namespace FS_Mod_Manager_5.Tests
         [Fact]
         public void ComparesWithTheServerSelectsAndDownloadsWhatIsMissingOrChanged()
         {
-            App.Run(app =>
+            WithServer("--user admin --password geheim", (app, serverFolder, address) =>
             {
-                string serverFolder = Path.Combine(app.Root, "Server");
-                Directory.CreateDirectory(serverFolder);
-                using (Process server = StartServer(serverFolder, "--user admin --password geheim", out string address))
-                {
-                    try
-                    {
-                        string folder = Folders(app, address, serverFolder);
-                        AddLogin(app, folder);
-                        string plain = app.AddModFolder(FS17, "Plain");
-                        app.Start();
-                        DataTable mods = LoadWithServer(app, folder);
+                string folder = Folders(app, address, serverFolder);
+                AddLogin(app);
+                string plain = app.AddModFolder(FS17, "Plain");
+                app.Start();
+                DataTable mods = LoadWithServer(app, folder);
 
-                        Assert.Equal(new[] { "A.zip False False True", "B.zip True True True", "C.zip True False False" },
-                                     mods.Rows.Cast<DataRow>().Select(r => r["FileName"] + " " + r["IsOnServer"] + " " + r["NeedUpdate"] + " " + r["IsLocalFile"]));
-                        Assert.Equal(0, app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Value);
-                        Assert.Equal("C", app.Mod("C.zip")["Name"]);
-                        Assert.Equal("2.0", app.Mod("C.zip")["Version"]);
+                Assert.Equal(new[] { "A.zip False False True", "B.zip True True True", "C.zip True False False" },
+                             mods.Rows.Cast<DataRow>().Select(r => r["FileName"] + " " + r["IsOnServer"] + " " + r["NeedUpdate"] + " " + r["IsLocalFile"]));
+                Assert.Equal(0, app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Value);
+                Assert.Equal("C", app.Mod("C.zip")["Name"]);
+                Assert.Equal("2.0", app.Mod("C.zip")["Version"]);
 
-                        app.Click("MainForm_LocalModFolderTab_AutoSelectServerMods_button");
-                        Assert.Equal(new[] { false, true, true }, mods.Rows.Cast<DataRow>().Select(r => (bool)r["Selected"]));
+                app.Click("MainForm_LocalModFolderTab_AutoSelectServerMods_button");
+                Assert.Equal(new[] { false, true, true }, mods.Rows.Cast<DataRow>().Select(r => (bool)r["Selected"]));
 
-                        app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
-                        app.WaitFor(() => app.ModTable() != mods && app.ModTable().Select("FileName = 'C.zip' AND IsLocalFile = true AND IsOnServer = true").Length == 1, "the downloads");
-                        Assert.Equal("Download Completed", app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Text);
-                        Assert.Equal(File.ReadAllBytes(Path.Combine(serverFolder, "B.zip")), File.ReadAllBytes(Path.Combine(folder, "B.zip")));
-                        Assert.Equal(File.ReadAllBytes(Path.Combine(serverFolder, "C.zip")), File.ReadAllBytes(Path.Combine(folder, "C.zip")));
-                        Assert.Empty(Directory.GetFiles(folder, "*.incompleteDownload"));
-                        app.WaitFor(() => app.ModTable().Select("IsOnServer = true").Length == 2, "the server's mods");
-                        Assert.Empty(app.ModTable().Select("NeedUpdate = true OR IsLocalFile = false"));
+                app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
+                app.WaitFor(() => app.ModTable() != mods && app.ModTable().Select("FileName = 'C.zip' AND IsLocalFile = true AND IsOnServer = true").Length == 1, "the downloads");
+                Assert.Equal("Download Completed", app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Text);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(serverFolder, "B.zip")), File.ReadAllBytes(Path.Combine(folder, "B.zip")));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(serverFolder, "C.zip")), File.ReadAllBytes(Path.Combine(folder, "C.zip")));
+                Assert.Empty(Directory.GetFiles(folder, "*.incompleteDownload"));
+                app.WaitFor(() => app.ModTable().Select("IsOnServer = true").Length == 2, "the server's mods");
+                Assert.Empty(app.ModTable().Select("NeedUpdate = true OR IsLocalFile = false"));
 
-                        DataTable local = app.LoadFolder(FS17, plain);
-                        Assert.Empty(local.Rows);
-                    }
-                    finally
-                    {
-                        server.Kill();
-                    }
-                }
+                DataTable local = app.LoadFolder(FS17, plain);
+                Assert.Empty(local.Rows);
             });
         }
 
         [Fact]
         public void ASecondClickCancelsTheDownloadAndLeavesNoPartialFile()
         {
-            App.Run(app =>
+            WithServer("--rate 64", (app, serverFolder, address) =>
             {
-                string serverFolder = Path.Combine(app.Root, "Server");
-                Directory.CreateDirectory(serverFolder);
-                using (Process server = StartServer(serverFolder, "--rate 64", out string address))
-                {
-                    try
-                    {
-                        byte[] big = new byte[1 << 20];
-                        new Random(1).NextBytes(big);
-                        string folder = Folders(app, address, serverFolder, big);
-                        app.Start();
-                        DataTable mods = LoadWithServer(app, folder);
-                        app.Mod("C.zip")["Selected"] = true;
+                byte[] big = new byte[1 << 20];
+                new Random(1).NextBytes(big);
+                string folder = Folders(app, address, serverFolder, big);
+                app.Start();
+                DataTable mods = LoadWithServer(app, folder);
+                app.Mod("C.zip")["Selected"] = true;
 
-                        app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
-                        app.WaitFor(() => app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Value >= 10, "the download's progress");
-                        Assert.True(File.Exists(Path.Combine(folder, "C.zip.incompleteDownload")));
-                        Assert.NotEqual("00:00:00", app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Text);
+                app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
+                app.WaitFor(() => app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Value >= 10, "the download's progress");
+                Assert.True(File.Exists(Path.Combine(folder, "C.zip.incompleteDownload")));
+                Assert.NotEqual("00:00:00", app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Text);
 
-                        app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
-                        app.WaitFor(() => app.ModTable() != mods, "the folder reloaded after the cancel");
-                        Assert.Equal(new[] { "A.zip", "B.zip" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f));
-                        Assert.Equal("00:00:00", app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Text);
-                    }
-                    finally
-                    {
-                        server.Kill();
-                    }
-                }
+                app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
+                app.WaitFor(() => app.ModTable() != mods, "the folder reloaded after the cancel");
+                Assert.Equal(new[] { "A.zip", "B.zip" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f));
+                Assert.Equal("00:00:00", app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Text);
             });
         }
     }
