@@ -189,6 +189,7 @@ namespace FS_Mod_Manager_5
                 MainForm_SettingsTab_ModFolderSettings_dataGridView.Columns["ServerAddress"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_SettingsTab_ModFolderSettings_dataGridView_HeaderText_ServerAddress");
                 MainForm_SettingsTab_ModFolderSettings_dataGridView.Columns["UserName"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_SettingsTab_ModFolderSettings_dataGridView_HeaderText_UserName");
                 MainForm_SettingsTab_ModFolderSettings_dataGridView.Columns["Password"].HeaderText = CurrentLanguageResourceSet.GetString("MainForm_SettingsTab_ModFolderSettings_dataGridView_HeaderText_Password");
+                MainForm_SettingsTab_ModFolderSettings_dataGridView.Invalidate(); // unter Mono zeigt das Grid die neuen Spaltenköpfe sonst erst beim nächsten Neuzeichnen
             }
             MainForm_SettingsTab_AddLocalModFolder_button.Text = CurrentLanguageResourceSet.GetString("MainForm_SettingsTab_AddLocalModFolder_button_Text");
             MainForm_SettingsTab_EditModFolder_button.Text = CurrentLanguageResourceSet.GetString("MainForm_SettingsTab_EditModFolder_button_Text");

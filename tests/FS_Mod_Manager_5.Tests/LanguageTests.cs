@@ -72,10 +72,13 @@ namespace FS_Mod_Manager_5.Tests
                     Assert.Equal(Text(language, "MainForm_ErrorLogTab_ErrorLog_dataGridView_ColumnHeaderText_LogInfo"),
                                  app.Find<DataGridView>("MainForm_ErrorLogTab_ErrorLog_dataGridView").Columns["LogInfo"].HeaderText);
 
-                    string title = null;
-                    app.Answer(dialog => { title = dialog.Controls.Find("AddModFolderForm_SelectGame_groupBox", true)[0].Text; dialog.Close(); });
-                    app.Click("MainForm_SettingsTab_AddLocalModFolder_button");
-                    Assert.Equal(Text(language, "AddModFolderForm_SelectGame_groupBox_Text"), title);
+                    foreach (string button in new[] { "MainForm_SettingsTab_AddLocalModFolder_button", "MainForm_SettingsTab_EditModFolder_button" })
+                    {
+                        string title = null;
+                        app.Answer(dialog => { title = dialog.Controls.Find("AddModFolderForm_SelectGame_groupBox", true)[0].Text; dialog.Close(); });
+                        app.Click(button);
+                        Assert.Equal(Text(language, "AddModFolderForm_SelectGame_groupBox_Text"), title);
+                    }
 
                     string question = null;
                     app.Answer(dialog => { question = App.MessageText(dialog); App.Press("No")(dialog); });

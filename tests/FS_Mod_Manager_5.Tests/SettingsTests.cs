@@ -96,6 +96,7 @@ namespace FS_Mod_Manager_5.Tests
                 SelectFolderRow(app, folder);
                 app.Answer(dialog =>
                 {
+                    Assert.Equal(FS17, In<ComboBox>(dialog, "AddModFolderForm_SelectGame_comboBox").Text);
                     Assert.Equal("Neue Mods", In<TextBox>(dialog, "AddModFolderForm_Description_textBox").Text);
                     In<TextBox>(dialog, "AddModFolderForm_Description_textBox").Text = "Server Mods";
                     In<TextBox>(dialog, "AddModFolderForm_ServerAddress_textBox").Text = "http://127.0.0.1:8080/mods.html";

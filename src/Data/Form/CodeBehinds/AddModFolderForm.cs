@@ -49,19 +49,11 @@ namespace FS_Mod_Manager_5.UserForms
         /// <param name="FSModManager5Settings_ds">Einstellungen mit der Tabelle "ModFolders"</param>
         /// <param name="currentLanguage">Aktuelle Sprache</param>
         /// <param name="rowToEdit">Zeile, die bearbeitet wird</param>
-        public AddModFolderForm(ref DataSet FSModManager5Settings_ds, string currentLanguage, int rowToEdit)
+        public AddModFolderForm(ref DataSet FSModManager5Settings_ds, string currentLanguage, int rowToEdit) : this(ref FSModManager5Settings_ds, currentLanguage)
         {
-            InitializeComponent();
-
             editRow = true;
 
-            _ds = FSModManager5Settings_ds;
             _rowToEdit = rowToEdit;
-
-            // ComboBox mit Daten füllen
-            AddModFolderForm_SelectGame_comboBox.DataSource = System.Enum.GetNames(typeof(whichGame)).ToList();
-
-            resx = Languages.ResourceManager.GetResourceSet(new System.Globalization.CultureInfo(currentLanguage.ToString()), true, true);
 
             AddModFolderForm_SelectGame_comboBox.Text = _ds.Tables["ModFolders"].Rows[rowToEdit]["Game"].ToString();
             AddModFolderForm_Description_textBox.Text = _ds.Tables["ModFolders"].Rows[rowToEdit]["Description"].ToString();
