@@ -26,8 +26,8 @@ namespace FS_Mod_Manager_5
     {
         private void DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            //Check if the download has been canceled by the user
-            if (e.Cancelled)
+            //Check if the download has been canceled by the user or has failed
+            if (e.Cancelled || e.Error != null)
             {
                 //Check if file from canceled download exists
                 if (File.Exists(currentFile))
@@ -143,7 +143,7 @@ namespace FS_Mod_Manager_5
                 }
 
                 Uri downloadLink = new Uri(new Uri(ServerAddress), HtmlEntity.DeEntitize(link.GetAttributeValue("href", string.Empty)));
-                string fileName = Uri.UnescapeDataString(Path.GetFileName(downloadLink.AbsolutePath));
+                string fileName = Path.GetFileName(Uri.UnescapeDataString(downloadLink.AbsolutePath));
                 double size = double.Parse(cells[4], CultureInfo.InvariantCulture);
                 serverMods.Rows.Add(fileName, downloadLink.AbsoluteUri, size);
 

@@ -45,9 +45,13 @@ namespace FS_Mod_Manager_5.Tests
             {
                 string folder = ModFolder(app, game);
                 app.Start();
-                DataTable mods = app.LoadFolder(game, folder);
+                DataTable mods;
+                using (new FileStream(Path.Combine(folder, "Copying.zip"), FileMode.Create, FileAccess.Write, FileShare.None))
+                {
+                    mods = app.LoadFolder(game, folder);
+                }
 
-                Assert.Equal(new[] { "Broken.zip", "NoDesc.zip", "Tractor.zip", "Trailer.deactivated" }, mods.Rows.Cast<DataRow>().Select(r => r["FileName"]));
+                Assert.Equal(new[] { "Broken.zip", "Copying.zip", "NoDesc.zip", "Tractor.zip", "Trailer.deactivated" }, mods.Rows.Cast<DataRow>().Select(r => r["FileName"]));
                 DataRow tractor = app.Mod("Tractor.zip");
                 Assert.Equal("Tractor DE", tractor["Name"]);
                 Assert.Equal("1.2", tractor["Version"]);
@@ -62,14 +66,15 @@ namespace FS_Mod_Manager_5.Tests
                 Assert.True((bool)app.Mod("Broken.zip")["ModDescError"]);
                 Assert.NotEmpty(app.Mod("Broken.zip")["Issues"].ToString());
                 Assert.Contains("modDesc.xml", app.Mod("NoDesc.zip")["Issues"].ToString());
+                Assert.True((bool)app.Mod("Copying.zip")["ModDescError"]);
 
-                Assert.Equal("4 Mods", app.Find<Label>("MainForm_ModFolderTab_CountedMods_Label").Text);
+                Assert.Equal("5 Mods", app.Find<Label>("MainForm_ModFolderTab_CountedMods_Label").Text);
                 Assert.Equal(100, app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Value);
 
                 DataGridView grid = app.Find<DataGridView>("MainForm_LocalModFolderTab_ModInfos_dataGridView");
                 grid.Refresh();
                 Assert.Equal(Color.IndianRed, grid.Rows[0].DefaultCellStyle.BackColor);
-                Assert.Equal(Color.Orange, grid.Rows[3].DefaultCellStyle.BackColor);
+                Assert.Equal(Color.Orange, grid.Rows[4].DefaultCellStyle.BackColor);
             });
         }
 

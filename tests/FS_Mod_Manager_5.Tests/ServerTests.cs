@@ -125,14 +125,33 @@ namespace FS_Mod_Manager_5.Tests
                 app.Mod("C.zip")["Selected"] = true;
 
                 app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
-                app.WaitFor(() => app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Value >= 10, "the download's progress");
+                app.WaitFor(() => app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Text != "00:00:00", "the download's progress and time left");
                 Assert.True(File.Exists(Path.Combine(folder, "C.zip.incompleteDownload")));
-                Assert.NotEqual("00:00:00", app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Text);
 
                 app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
                 app.WaitFor(() => app.ModTable() != mods, "the folder reloaded after the cancel");
                 Assert.Equal(new[] { "A.zip", "B.zip" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f));
                 Assert.Equal("00:00:00", app.Find<ProgressBar>("MainForm_LocalModFolderTab_overhallDownload_progressBar").Text);
+            });
+        }
+
+        [Fact]
+        public void AFailedDownloadKeepsTheLocalModAndIsNotShownAsCompleted()
+        {
+            WithServer("", (app, serverFolder, address) =>
+            {
+                string folder = Folders(app, address, serverFolder);
+                byte[] localB = File.ReadAllBytes(Path.Combine(folder, "B.zip"));
+                app.Start();
+                DataTable mods = LoadWithServer(app, folder);
+                app.Mod("B.zip")["Selected"] = true;
+                File.Delete(Path.Combine(serverFolder, "B.zip"));
+
+                app.Click("MainForm_LocalModFolderTab_ToggleDownload_button");
+                app.WaitFor(() => app.ModTable() != mods, "the folder reloaded after the failed download");
+                Assert.Equal(localB, File.ReadAllBytes(Path.Combine(folder, "B.zip")));
+                Assert.Empty(Directory.GetFiles(folder, "*.incompleteDownload"));
+                Assert.NotEqual("Download Completed", app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Text);
             });
         }
     }

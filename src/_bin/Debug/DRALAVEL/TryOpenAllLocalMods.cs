@@ -67,14 +67,14 @@ namespace DRALAVEL
             mod["Size"] = SizeText(modFileInfo.Length);
             mod["IsLocalFile"] = true;
 
-            using (MD5 md5 = MD5.Create())
-            using (FileStream stream = modFileInfo.OpenRead())
-            {
-                mod["Hash"] = BitConverter.ToString(md5.ComputeHash(stream)).Replace("-", "").ToLowerInvariant();
-            }
-
             try
             {
+                using (MD5 md5 = MD5.Create())
+                using (FileStream stream = modFileInfo.OpenRead())
+                {
+                    mod["Hash"] = BitConverter.ToString(md5.ComputeHash(stream)).Replace("-", "").ToLowerInvariant();
+                }
+
                 using (ZipFile zip = ZipFile.Read(modFile))
                 {
                     XElement modDesc = ReadXml(zip, "modDesc.xml");
