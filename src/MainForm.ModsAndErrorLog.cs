@@ -156,7 +156,7 @@ namespace FS_Mod_Manager_5
             }
         }
 
-        private void MassageToLog(string message)
+        private void MessageToLog(string message)
         {
             Debug.WriteLine(message);
         }
@@ -217,34 +217,32 @@ namespace FS_Mod_Manager_5
                 this.setLanguage(currentLanguage);
             };
 
-            localAccess.ShowModInformation += _returnArgs =>
+            localAccess.ShowModInformation += countedMods =>
             {
-                this.LoadModFileInformations(_returnArgs);
+                this.LoadModFileInformations(countedMods);
             };
 
-            localAccess.ModsInCategory += __returnArgs =>
+            localAccess.ModsInCategory += modOfCategory =>
             {
-                string ModOfCategory = __returnArgs.ToString();
-                MessageBox.Show("FS15_ReturnValues = " + ModOfCategory);
+                MessageBox.Show("FS15_ReturnValues = " + modOfCategory);
             };
 
-            localAccess.UpdateGamesSaveGameInfo += __returnArgs =>
+            localAccess.UpdateGamesSaveGameInfo += gameFolder =>
             {
                 // Message ins Log einfügen
-                this.MassageToLog(this.GetStringFromResource("MainForm_RichTextBox_AnalyseSaveGameFolder"));
-                this.MassageToLog(__returnArgs.ToString());
-                UpdateGamesSaveGameInfoFromLocalMods(__returnArgs);
+                this.MessageToLog(this.GetStringFromResource("MainForm_RichTextBox_AnalyseSaveGameFolder"));
+                this.MessageToLog(gameFolder);
+                UpdateGamesSaveGameInfoFromLocalMods(gameFolder);
             };
 
             // Create a new Progress.
             var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
 
-            var model = localAccess.GetModelVariables();
-            model.ctrl = new Controller_FS15();
+            localAccess.ctrl = new DRALAVEL.FS15_ReturnValuesEventArgs();
 
-            var das = localAccess.GetStorageDataTableAsync_FS15(aFileName, model.ctrl, progress, currentLanguage);
+            _ = localAccess.GetStorageDataTableAsync_FS15(aFileName, localAccess.ctrl, progress, currentLanguage);
 
-            return model.ctrl;
+            return localAccess.ctrl;
         }
         #endregion
 
@@ -268,34 +266,32 @@ namespace FS_Mod_Manager_5
                 setLanguage(currentLanguage);
             };
 
-            localAccess.ShowModInformation += _returnArgs =>
+            localAccess.ShowModInformation += countedMods =>
             {
-                this.LoadModFileInformations(_returnArgs);
+                this.LoadModFileInformations(countedMods);
             };
 
-            localAccess.ModsInCategory += __returnArgs =>
+            localAccess.ModsInCategory += modOfCategory =>
             {
-                string ModOfCategory = __returnArgs.ToString();
-                MessageBox.Show("FS17_ReturnValues = " + ModOfCategory);
+                MessageBox.Show("FS17_ReturnValues = " + modOfCategory);
             };
 
-            localAccess.UpdateGamesSaveGameInfo += __returnArgs =>
+            localAccess.UpdateGamesSaveGameInfo += gameFolder =>
             {
                 // Message ins Log einfügen
-                this.MassageToLog(this.GetStringFromResource("MainForm_RichTextBox_AnalyseSaveGameFolder"));
-                this.MassageToLog(__returnArgs.ToString());
-                UpdateGamesSaveGameInfoFromLocalMods(__returnArgs);
+                this.MessageToLog(this.GetStringFromResource("MainForm_RichTextBox_AnalyseSaveGameFolder"));
+                this.MessageToLog(gameFolder);
+                UpdateGamesSaveGameInfoFromLocalMods(gameFolder);
             };
 
             // Create a new Progress.
             var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
 
-            var model = localAccess.GetModelVariables();
-            model.ctrl = new Controller_FS17();
+            localAccess.ctrl = new DRALAVEL.FS17_ReturnValuesEventArgs();
 
-            var das = localAccess.GetStorageDataTableAsync(aFileName, model.ctrl, progress, currentLanguage);
+            _ = localAccess.GetStorageDataTableAsync(aFileName, localAccess.ctrl, progress, currentLanguage);
 
-            return model.ctrl;
+            return localAccess.ctrl;
         }
 
         #endregion
@@ -317,18 +313,18 @@ namespace FS_Mod_Manager_5
 
                 if (foundRows.Length <= 0)
                 {
-                    var newExcelFileRow = FSModManager5Settings_ds.Tables["ModFolders"].NewRow();
+                    var newModFolderRow = FSModManager5Settings_ds.Tables["ModFolders"].NewRow();
 
-                    newExcelFileRow["IsDefault"] = false;
-                    newExcelFileRow["Game"] = MainForm_LocalModFolderTab_SelectGame_comboBox.Text;
-                    newExcelFileRow["Description"] = DateTime.Now;
-                    newExcelFileRow["ModPath"] = folderBrowser.SelectedPath;
-                    newExcelFileRow["ServerAddress"] = "";
-                    newExcelFileRow["UserName"] = "";
-                    newExcelFileRow["Password"] = "";
+                    newModFolderRow["IsDefault"] = false;
+                    newModFolderRow["Game"] = MainForm_LocalModFolderTab_SelectGame_comboBox.Text;
+                    newModFolderRow["Description"] = DateTime.Now;
+                    newModFolderRow["ModPath"] = folderBrowser.SelectedPath;
+                    newModFolderRow["ServerAddress"] = "";
+                    newModFolderRow["UserName"] = "";
+                    newModFolderRow["Password"] = "";
 
                     string modFolder = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text;
-                    FSModManager5Settings_ds.Tables["ModFolders"].Rows.Add(newExcelFileRow);
+                    FSModManager5Settings_ds.Tables["ModFolders"].Rows.Add(newModFolderRow);
                     MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text = modFolder; // unter Mono verliert die ComboBox sonst ihre Auswahl
 
                     saveFSModManager5Settings();
@@ -385,14 +381,14 @@ namespace FS_Mod_Manager_5
                 // die Kopierklasse aufrufen
                 DRALAVEL.CopyFiles CopyAllSelectedFilesToFolder = new DRALAVEL.CopyFiles();
 
-                Boolean operationActived = await CopyAllSelectedFilesToFolder.MoveFilesToFolder(CopyOrMoveTheMods,
-                                                                                                CopyOrMoveOverwriteFiles,
-                                                                                                filesToCopy,
-                                                                                                folderBrowser.SelectedPath,
-                                                                                                reportCopyCurrentFileNameHandler,
-                                                                                                reportCopyFileProgressHandler,
-                                                                                                copyFilesOverhallProgressHandler,
-                                                                                                reportCopyProcessCompletedHandler);
+                await CopyAllSelectedFilesToFolder.MoveFilesToFolder(CopyOrMoveTheMods,
+                                                                     CopyOrMoveOverwriteFiles,
+                                                                     filesToCopy,
+                                                                     folderBrowser.SelectedPath,
+                                                                     reportCopyCurrentFileNameHandler,
+                                                                     reportCopyFileProgressHandler,
+                                                                     copyFilesOverhallProgressHandler,
+                                                                     reportCopyProcessCompletedHandler);
 
                 CopyAllSelectedFilesToFolder.Dispose();
             }

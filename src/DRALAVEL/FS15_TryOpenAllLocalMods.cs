@@ -20,11 +20,6 @@ namespace DRALAVEL
             get { return Utilitys.whichGame.FarmingSimulator2015; }
         }
 
-        public FS15_TryOpenAllLocalMods GetModelVariables()
-        {
-            return this;
-        }
-
         public async Task GetStorageDataTableAsync_FS15(string modFolder, FS15_ReturnValuesEventArgs ctrl, IProgress<int> progress, string language)
         {
             ctrl.LocalMods = await ReadAllModsAsync(modFolder, language, progress);

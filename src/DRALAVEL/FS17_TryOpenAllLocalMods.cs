@@ -20,11 +20,6 @@ namespace DRALAVEL
             get { return Utilitys.whichGame.FarmingSimulator2017; }
         }
 
-        public FS17_TryOpenAllLocalMods GetModelVariables()
-        {
-            return this;
-        }
-
         public async Task GetStorageDataTableAsync(string modFolder, FS17_ReturnValuesEventArgs ctrl, IProgress<int> progress, string language)
         {
             ctrl.LocalMods = await ReadAllModsAsync(modFolder, language, progress);
