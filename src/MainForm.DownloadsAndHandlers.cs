@@ -240,7 +240,7 @@ namespace FS_Mod_Manager_5
 
         #endregion Server Mods
 
-        #region Handeles
+        #region Handlers
 
         /// <summary>
         /// Handles the Click event of the MainForm_LocalModFolderTab_OpenFolder_pictureBox control.
@@ -356,7 +356,7 @@ namespace FS_Mod_Manager_5
             }
             else
             {
-                LoadAllMods_DataView.RowFilter = string.Format("FileName Like '%*%'");
+                LoadAllMods_DataView.RowFilter = "FileName Like '%*%'";
                 MainForm_ModFolderTab_ClearModFilter_pictureBox.Visible = false;
             }
 
@@ -392,7 +392,7 @@ namespace FS_Mod_Manager_5
 
         private void MainForm_ModFolderTab_ClearModFilter_pictureBox_Click(object sender, EventArgs e)
         {
-            LoadAllMods_DataView.RowFilter = string.Format("FileName Like '%*%'");
+            LoadAllMods_DataView.RowFilter = "FileName Like '%*%'";
             MainForm_ModFolderTab_ModFilter_textBox.Text = string.Empty;
         }
 
@@ -455,7 +455,7 @@ namespace FS_Mod_Manager_5
                 LoadErrorLogAsync();
             }
         }
-        #endregion Handeles
+        #endregion Handlers
 
         protected override void Dispose(bool disposing)
         {

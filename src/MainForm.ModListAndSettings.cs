@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Data;
 using Ionic.Zip;
 using System.Net.NetworkInformation;
-using System.Deployment.Internal.CodeSigning;
 
 namespace FS_Mod_Manager_5
 {
@@ -16,8 +15,7 @@ namespace FS_Mod_Manager_5
         private void MainForm_LocalModFolderTab_DeleteMod_button_Click(object sender, EventArgs e)
         {
             MainForm_LocalModFolderTab_ModInfos_dataGridView.CellPainting -= MainForm_LocalModFolderTab_ModInfos_dataGridView_CellPainting;
-            string MyLanguage = currentLanguage;
-            System.Resources.ResourceSet CurrentLanguageResourceSet = FS_Mod_Manager_5.MyLanguages.Languages.ResourceManager.GetResourceSet(new System.Globalization.CultureInfo(MyLanguage), true, true);
+            System.Resources.ResourceSet CurrentLanguageResourceSet = FS_Mod_Manager_5.MyLanguages.Languages.ResourceManager.GetResourceSet(new System.Globalization.CultureInfo(currentLanguage), true, true);
             DialogResult dialogResult = MessageBox.Show(this, CurrentLanguageResourceSet.GetString("QuestionRealyDeleteSelectedMods"), "", MessageBoxButtons.YesNo);
             if (dialogResult == DialogResult.Yes)
             {
@@ -52,9 +50,6 @@ namespace FS_Mod_Manager_5
 
                 if (e.RowIndex < 0)
                     return;
-
-                string Filename = MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].Cells["FileName"].Value.ToString();
-                string ModHash = MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].Cells["Active"].Value.ToString();
 
                 bool isOnServer = Convert.ToBoolean(MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].Cells["IsOnServer"].Value);
                 bool needUpdate = Convert.ToBoolean(MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].Cells["NeedUpdate"].Value);
@@ -167,8 +162,7 @@ namespace FS_Mod_Manager_5
                     break;
             }
 
-            string MyLanguage = currentLanguage;
-            System.Resources.ResourceSet CurrentLanguageResourceSet = FS_Mod_Manager_5.MyLanguages.Languages.ResourceManager.GetResourceSet(new System.Globalization.CultureInfo(MyLanguage), true, true);
+            System.Resources.ResourceSet CurrentLanguageResourceSet = FS_Mod_Manager_5.MyLanguages.Languages.ResourceManager.GetResourceSet(new System.Globalization.CultureInfo(currentLanguage), true, true);
 
             //Setze MainForm_Settings_tabPage Text
             MainForm_Settings_tabPage.Text = CurrentLanguageResourceSet.GetString("MainForm_Settings_tabPage_Text");

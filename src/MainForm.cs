@@ -45,8 +45,8 @@ namespace FS_Mod_Manager_5
         string currentLanguage = Utilitys.ModManagerLanguage.de.ToString();
 
         // Initialisieren der Stings für den Pfad / die XML Datei.
-        string FSModManager5SettingsFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\FS Mod Manager";
-        string FSModManager5Settings_xmlPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\FS Mod Manager\ModManager5Settings.xml";
+        string FSModManager5SettingsFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\FS Mod Manager";
+        string FSModManager5Settings_xmlPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\FS Mod Manager\ModManager5Settings.xml";
 
         // prüft ob zum download weitere Mods manuell heruntergeladen werden müssen.
         bool hasServerMods = false;
@@ -200,7 +200,7 @@ namespace FS_Mod_Manager_5
             else
             {
                 MainForm_splitContainer.SplitterDistance = MainForm_splitContainer.Size.Width - 5;
-                string filter = string.Format("{0}", "1=1");
+                string filter = "1=1";
                 string modFolder = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text;
                 FSModManager5Settings_Modfolder_Dataview.RowFilter = filter;
                 MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text = modFolder; // unter Mono verliert die ComboBox sonst ihre Auswahl
@@ -460,7 +460,7 @@ namespace FS_Mod_Manager_5
 
         public void ChangeModFolderDataViewFilter()
         {
-            string filter = string.Format("{0}", "1=1");
+            string filter = "1=1";
             filter = filter + "and [Game] + '' LIKE '%" + MainForm_LocalModFolderTab_SelectGame_comboBox.Text + "%'";
 
             string modFolder = MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text;

@@ -30,7 +30,7 @@ namespace FS_Mod_Manager_5.UserForms
             AddModFolderForm_SelectGame_comboBox.DataSource = System.Enum.GetNames(typeof(whichGame)).ToList();
             AddModFolderForm_SelectGame_comboBox.SelectedIndex = -1;
 
-            resx = Languages.ResourceManager.GetResourceSet(new System.Globalization.CultureInfo(currentLanguage.ToString()), true, true);
+            resx = Languages.ResourceManager.GetResourceSet(new System.Globalization.CultureInfo(currentLanguage), true, true);
             AddModFolderForm_SelectGame_groupBox.Text = resx.GetString("AddModFolderForm_SelectGame_groupBox_Text");
             AddModFolderForm_ModFolderData_groupBox.Text = resx.GetString("AddModFolderForm_ModFolderData_groupBox_Text");
             AddModFolderForm_Description_label.Text = resx.GetString("AddModFolderForm_Description_label_Text");
@@ -136,44 +136,44 @@ namespace FS_Mod_Manager_5.UserForms
         /// </summary>
         private bool allowSave()
         {
-            bool K1 = false;
-            bool K2 = false;
+            bool requiredFieldsFilled = false;
+            bool serverDataValid = false;
 
             if (string.IsNullOrEmpty(AddModFolderForm_SelectGame_comboBox.Text) == false &&
                 string.IsNullOrEmpty(AddModFolderForm_Description_textBox.Text) == false &&
                 string.IsNullOrEmpty(AddModFolderForm_ModPath_textBox.Text) == false)
             {
-                K1 = true;
+                requiredFieldsFilled = true;
             }
 
             if (string.IsNullOrEmpty(AddModFolderForm_ServerAddress_textBox.Text) == true &&
                 string.IsNullOrEmpty(AddModFolderForm_UserName_textBox.Text) == true &&
                 string.IsNullOrEmpty(AddModFolderForm_Password_textBox.Text) == true)
             {
-                K2 = true;
+                serverDataValid = true;
             }
 
             if (string.IsNullOrEmpty(AddModFolderForm_ServerAddress_textBox.Text) == false &&
                 string.IsNullOrEmpty(AddModFolderForm_UserName_textBox.Text) == true &&
                 string.IsNullOrEmpty(AddModFolderForm_Password_textBox.Text) == true)
             {
-                K2 = true;
+                serverDataValid = true;
             }
 
             if (string.IsNullOrEmpty(AddModFolderForm_ServerAddress_textBox.Text) == false &&
                 string.IsNullOrEmpty(AddModFolderForm_UserName_textBox.Text) == false &&
                 string.IsNullOrEmpty(AddModFolderForm_Password_textBox.Text) == false)
             {
-                K2 = true;
+                serverDataValid = true;
             }
 
-            if (K1 == false)
+            if (requiredFieldsFilled == false)
             {
                 return false;
             }
             else
             {
-                if (K2 == false)
+                if (serverDataValid == false)
                 {
                     return false;
                 }
