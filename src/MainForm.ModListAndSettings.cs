@@ -1,12 +1,9 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 using System.Drawing;
 using System.Data;
-using Ionic.Zip;
-using System.Net.NetworkInformation;
 
 namespace FS_Mod_Manager_5
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
@@ -9,8 +8,6 @@ using System.Globalization;
 using System.Resources;
 using System.Linq;
 using System.Xml.Linq;
-using Ionic.Zip;
-using Tao.DevIl;
 
 namespace FS_Mod_Manager_5
 {

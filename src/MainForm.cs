@@ -4,17 +4,13 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using System.Security.Permissions;
 using System.Diagnostics;
 using System.Net;
 using DRALAVEL;
-using Tao.DevIl;
 using System.Globalization;
 using System.Threading;
 using System.Drawing;
 using System.Reflection;
-using HtmlAgilityPack;
-using System.Text;
 
 namespace FS_Mod_Manager_5
 {

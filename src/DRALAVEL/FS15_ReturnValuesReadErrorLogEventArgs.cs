@@ -1,8 +1,6 @@
 namespace DRALAVEL
 {
     using System;
-    using System.Windows.Forms;
-    using System.Linq;
     using System.Data;
 
     /// <summary>

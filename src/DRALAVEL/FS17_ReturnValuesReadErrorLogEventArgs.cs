@@ -1,8 +1,6 @@
 namespace DRALAVEL
 {
     using System;
-    using System.Windows.Forms;
-    using System.Linq;
     using System.Data;
 
     /// contains the values to return after process of searching and reading error log files has finished

@@ -1,7 +1,5 @@
 using System;
-using System.Data;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
 
 using System.Globalization;
