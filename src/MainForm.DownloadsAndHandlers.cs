@@ -194,7 +194,7 @@ namespace FS_Mod_Manager_5
                 TotalDownloadSize = (double)downloads.Tables["ModInfos"].Compute("Sum(Size)", string.Empty);
                 total_downloaded_Bytes = 0;
                 temp_bytes_from_download = 0;
-                StartedDownloadStopWach.Restart();
+                StartedDownloadStopwatch.Restart();
                 webex.DownloadProgressChanged += DownloadProgressChanged;
                 webex.DownloadFileCompleted += DownloadFileCompleted;
                 MainForm_LocalModFolderTab_ToggleDownload_button.Image = global::FS_Mod_Manager_5.Properties.Resources.Download_Canceled;
@@ -225,7 +225,7 @@ namespace FS_Mod_Manager_5
             if (total_downloaded_Bytes > 0)
             {
                 MainForm_LocalModFolderTab_overhallDownload_progressBar.Value = (int)Math.Min(100, total_downloaded_Bytes * 100 / TotalDownloadSize);
-                double secondsLeft = StartedDownloadStopWach.Elapsed.TotalSeconds * Math.Max(0, TotalDownloadSize - total_downloaded_Bytes) / total_downloaded_Bytes;
+                double secondsLeft = StartedDownloadStopwatch.Elapsed.TotalSeconds * Math.Max(0, TotalDownloadSize - total_downloaded_Bytes) / total_downloaded_Bytes;
                 MainForm_LocalModFolderTab_overhallDownload_progressBar.Text = TimeSpan.FromSeconds(secondsLeft).ToString(@"hh\:mm\:ss");
             }
         }

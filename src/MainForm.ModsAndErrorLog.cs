@@ -20,7 +20,7 @@ namespace FS_Mod_Manager_5
         {
             if (MainForm_ErrorLogTab_SelectGame_comboBox.Text == DRALAVEL.Utilitys.whichGame.FarmingSimulator2015.ToString())
             {
-                LoadErrorLogFile_Async(DRALAVEL.Utilitys.FS15_ErrorLog_Path);
+                LoadErrorLogFile_FS15_Async(DRALAVEL.Utilitys.FS15_ErrorLog_Path);
             }
             else
             {
@@ -54,7 +54,7 @@ namespace FS_Mod_Manager_5
         }
 
         #region ..:: FS15 LogFile laden ::..
-        private async void LoadErrorLogFile_Async(string GamesErrorLogPath)
+        private async void LoadErrorLogFile_FS15_Async(string GamesErrorLogPath)
         {
             DRALAVEL.FS15_LoadErrorLogAsync TryLoadErrorLog = new DRALAVEL.FS15_LoadErrorLogAsync();
             var fi = new FileInfo(GamesErrorLogPath);
@@ -196,7 +196,7 @@ namespace FS_Mod_Manager_5
 
         #region ..:: FS15 ::..
 
-        public DRALAVEL.FS15_ReturnValuesEventArgs TryOpenAllLocalMods_FS15(string aFileName)
+        public DRALAVEL.FS15_ReturnValuesEventArgs TryOpenAllLocalMods_FS15(string modPath)
         {
             DRALAVEL.FS15_TryOpenAllLocalMods localAccess = new DRALAVEL.FS15_TryOpenAllLocalMods();
 
@@ -235,17 +235,17 @@ namespace FS_Mod_Manager_5
             // Create a new Progress.
             var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
 
-            localAccess.ctrl = new DRALAVEL.FS15_ReturnValuesEventArgs();
+            localAccess.returnValues = new DRALAVEL.FS15_ReturnValuesEventArgs();
 
-            _ = localAccess.GetStorageDataTableAsync_FS15(aFileName, localAccess.ctrl, progress, currentLanguage);
+            _ = localAccess.GetStorageDataTableAsync_FS15(modPath, localAccess.returnValues, progress, currentLanguage);
 
-            return localAccess.ctrl;
+            return localAccess.returnValues;
         }
         #endregion
 
         #region ..:: FS17 ::..
 
-        public DRALAVEL.FS17_ReturnValuesEventArgs TryOpenAllLocalMods_FS17(string aFileName)
+        public DRALAVEL.FS17_ReturnValuesEventArgs TryOpenAllLocalMods_FS17(string modPath)
         {
             DRALAVEL.FS17_TryOpenAllLocalMods localAccess = new DRALAVEL.FS17_TryOpenAllLocalMods();
 
@@ -284,11 +284,11 @@ namespace FS_Mod_Manager_5
             // Create a new Progress.
             var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
 
-            localAccess.ctrl = new DRALAVEL.FS17_ReturnValuesEventArgs();
+            localAccess.returnValues = new DRALAVEL.FS17_ReturnValuesEventArgs();
 
-            _ = localAccess.GetStorageDataTableAsync(aFileName, localAccess.ctrl, progress, currentLanguage);
+            _ = localAccess.GetStorageDataTableAsync(modPath, localAccess.returnValues, progress, currentLanguage);
 
-            return localAccess.ctrl;
+            return localAccess.returnValues;
         }
 
         #endregion

@@ -53,7 +53,7 @@ namespace FS_Mod_Manager_5
         double total_downloaded_Bytes = 0;
         double temp_bytes_from_download = 0;
         double TotalDownloadSize = 0; // alle auszuwählenden Dateien : bei UserSelect ist das die Anzahl der Dateien, bei Kollisionscheck die Anzahl der Dateien die ausgetauscht werden.
-        Stopwatch StartedDownloadStopWach = new Stopwatch();
+        Stopwatch StartedDownloadStopwatch = new Stopwatch();
 
 
         WebClientEx webex;
@@ -97,9 +97,9 @@ namespace FS_Mod_Manager_5
             MainForm_ErrorLogTab_SelectGame_comboBox.DataSource = Enum.GetNames(typeof(Utilitys.whichGame)).ToList();
 
 
-            Utilitys_Data UtisData = new Utilitys_Data();
+            Utilitys_Data utilitysData = new Utilitys_Data();
             // lade aus dem Generic TypeSafe Datatable den FSModManager5Settings_DataSet
-            FSModManager5Settings_ds = UtisData.FSModManager5Settings_DataSet();
+            FSModManager5Settings_ds = utilitysData.FSModManager5Settings_DataSet();
 
             // Setze das Sortier / Filter Dataview für die Datagridview der Home / Settingstab
             FSModManager5Settings_Modfolder_Dataview = FSModManager5Settings_ds.Tables["ModFolders"].DefaultView;
@@ -112,7 +112,7 @@ namespace FS_Mod_Manager_5
 
             #region laden des Tabpages Modselect
             // Das Modinfo Table wird geladen und der Modselect Tab angebunden
-            LoadAllMods_DataTable = UtisData.ModInfoDataTable();
+            LoadAllMods_DataTable = utilitysData.ModInfoDataTable();
 
             MainForm_LocalModFolderTab_ModInfos_dataGridView.DataSource = LoadAllMods_DataTable;
             #endregion
@@ -120,7 +120,7 @@ namespace FS_Mod_Manager_5
 
             #region laden des Tabpages ErrorLog
             //Initialisieren des Datatables für die Datanbindung an die Datagridview
-            ErrorLog_Datatable = UtisData.FS_ErrorLogDataTable();
+            ErrorLog_Datatable = utilitysData.FS_ErrorLogDataTable();
             ErrorLog_DataView = ErrorLog_Datatable.DefaultView;
 
             MainForm_ErrorLogTab_ErrorLog_dataGridView.DataSource = ErrorLog_DataView;

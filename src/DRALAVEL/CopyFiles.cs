@@ -36,13 +36,13 @@ namespace DRALAVEL
         /// Report von FileProgress und OverhallProgress erfolgt nach jedem gelesenen
         /// Puffer.
         /// </summary>
-        /// <param name="YourChoice">Kopieren oder verschieben</param>
+        /// <param name="copyOrMove">Kopieren oder verschieben</param>
         /// <param name="overwriteFiles">Überschreiben ja/nein</param>
         /// <param name="sourceFiles">Alle zu kopierenden Dateien, muss mit Pfad angegeben werden</param>
         /// <param name="DestinationPath">Ziel-Pfad,die kopierten Dateien in diesem Ordner ablegen</param>
         /// <param name="currentFile">Gibt den Namen der aktuell kopierten Datei zurück</param>
         /// <param name="OverhallProgress">gibt die Gesamt-Fortschritts-Position zurück</param>
-        public async Task<bool> MoveFilesToFolder(CopyOrMove YourChoice, bool overwriteFiles, List<string> sourceFiles, string DestinationPath, IProgress<string> currentFile, IProgress<int> FileProgress, IProgress<int> OverhallProgress, IProgress<bool> ReportCopyProcessCompleted)
+        public async Task<bool> MoveFilesToFolder(CopyOrMove copyOrMove, bool overwriteFiles, List<string> sourceFiles, string DestinationPath, IProgress<string> currentFile, IProgress<int> FileProgress, IProgress<int> OverhallProgress, IProgress<bool> ReportCopyProcessCompleted)
         {
             // Fortschrittsbalken initialisieren
             double AllLengthOfFiles = 0;
@@ -105,7 +105,7 @@ namespace DRALAVEL
                 bufferSize = 1048576; // 1024*1024
 
                 #region Freigabemodus festlegen
-                if (YourChoice == CopyOrMove.move)
+                if (copyOrMove == CopyOrMove.move)
                 {
                     fs = FileShare.Delete;
                 }
@@ -151,7 +151,7 @@ namespace DRALAVEL
 
                 // Was wird mit der Ursprungsdatei gemacht:
                 // verschieben oder kopieren
-                if (YourChoice == CopyOrMove.move)
+                if (copyOrMove == CopyOrMove.move)
                 {
                     try
                     {

@@ -22,7 +22,7 @@ namespace DRALAVEL
             Bitmap bmp = new Bitmap(imageWidth, imageHeight);
             BitmapData bitmapData = bmp.LockBits(rectangle, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 
-            Il.ilCopyPixels(0, 0, 0, Il.ilGetInteger(Il.IL_IMAGE_WIDTH), Il.ilGetInteger(Il.IL_IMAGE_HEIGHT), 1, Il.IL_BGRA, Il.IL_UNSIGNED_BYTE, bitmapData.Scan0);
+            Il.ilCopyPixels(0, 0, 0, imageWidth, imageHeight, 1, Il.IL_BGRA, Il.IL_UNSIGNED_BYTE, bitmapData.Scan0);
 
             Il.ilDeleteImages(1, ref imageID);
 

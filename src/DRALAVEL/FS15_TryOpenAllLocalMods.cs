@@ -13,18 +13,18 @@ namespace DRALAVEL
         /// </summary>
         public event Action<FS15_ReturnValuesEventArgs> ProcessCompleted;
 
-        public FS15_ReturnValuesEventArgs ctrl;
+        public FS15_ReturnValuesEventArgs returnValues;
 
         protected override Utilitys.whichGame Game
         {
             get { return Utilitys.whichGame.FarmingSimulator2015; }
         }
 
-        public async Task GetStorageDataTableAsync_FS15(string modFolder, FS15_ReturnValuesEventArgs ctrl, IProgress<int> progress, string language)
+        public async Task GetStorageDataTableAsync_FS15(string modFolder, FS15_ReturnValuesEventArgs returnValues, IProgress<int> progress, string language)
         {
-            ctrl.LocalMods = await ReadAllModsAsync(modFolder, language, progress);
-            ProcessCompleted?.Invoke(ctrl);
-            ReportModsRead(ctrl.LocalMods);
+            returnValues.LocalMods = await ReadAllModsAsync(modFolder, language, progress);
+            ProcessCompleted?.Invoke(returnValues);
+            ReportModsRead(returnValues.LocalMods);
         }
     }
 }

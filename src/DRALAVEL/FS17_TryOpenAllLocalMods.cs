@@ -13,18 +13,18 @@ namespace DRALAVEL
         /// </summary>
         public event Action<FS17_ReturnValuesEventArgs> ProcessCompleted;
 
-        public FS17_ReturnValuesEventArgs ctrl;
+        public FS17_ReturnValuesEventArgs returnValues;
 
         protected override Utilitys.whichGame Game
         {
             get { return Utilitys.whichGame.FarmingSimulator2017; }
         }
 
-        public async Task GetStorageDataTableAsync(string modFolder, FS17_ReturnValuesEventArgs ctrl, IProgress<int> progress, string language)
+        public async Task GetStorageDataTableAsync(string modFolder, FS17_ReturnValuesEventArgs returnValues, IProgress<int> progress, string language)
         {
-            ctrl.LocalMods = await ReadAllModsAsync(modFolder, language, progress);
-            ProcessCompleted?.Invoke(ctrl);
-            ReportModsRead(ctrl.LocalMods);
+            returnValues.LocalMods = await ReadAllModsAsync(modFolder, language, progress);
+            ProcessCompleted?.Invoke(returnValues);
+            ReportModsRead(returnValues.LocalMods);
         }
     }
 }

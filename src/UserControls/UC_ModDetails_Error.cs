@@ -5,11 +5,11 @@ namespace FS_Mod_Manager_5.UserControls
     public partial class UC_ModDetails_Error : UserControl
     {
         public UC_ModDetails_Error(string xmlFileName,
-                                   string ErrorMassege)
+                                   string errorMessage)
         {
             InitializeComponent();
 
-            this.ErrorMassege_textBox.Text = ErrorMassege;
+            this.ErrorMassege_textBox.Text = errorMessage;
             this.Filename_label.Text = xmlFileName;
         }
 
