@@ -10,7 +10,6 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Net;
 using HtmlAgilityPack;
-using Directory = System.IO.Directory;
 
 namespace FS_Mod_Manager_5
 {
