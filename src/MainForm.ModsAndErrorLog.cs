@@ -235,11 +235,11 @@ namespace FS_Mod_Manager_5
             // Create a new Progress.
             var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
 
-            localAccess.returnValues = new DRALAVEL.FS15_ReturnValuesEventArgs();
+            DRALAVEL.FS15_ReturnValuesEventArgs returnValues = new DRALAVEL.FS15_ReturnValuesEventArgs();
 
-            _ = localAccess.GetStorageDataTableAsync_FS15(modPath, localAccess.returnValues, progress, currentLanguage);
+            _ = localAccess.GetStorageDataTableAsync_FS15(modPath, returnValues, progress, currentLanguage);
 
-            return localAccess.returnValues;
+            return returnValues;
         }
         #endregion
 
@@ -284,11 +284,11 @@ namespace FS_Mod_Manager_5
             // Create a new Progress.
             var progress = new Progress<int>(LoadAllMods_DataView_ProgressBarUpdate);
 
-            localAccess.returnValues = new DRALAVEL.FS17_ReturnValuesEventArgs();
+            DRALAVEL.FS17_ReturnValuesEventArgs returnValues = new DRALAVEL.FS17_ReturnValuesEventArgs();
 
-            _ = localAccess.GetStorageDataTableAsync(modPath, localAccess.returnValues, progress, currentLanguage);
+            _ = localAccess.GetStorageDataTableAsync(modPath, returnValues, progress, currentLanguage);
 
-            return localAccess.returnValues;
+            return returnValues;
         }
 
         #endregion

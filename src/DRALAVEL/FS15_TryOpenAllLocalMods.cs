@@ -13,8 +13,6 @@ namespace DRALAVEL
         /// </summary>
         public event Action<FS15_ReturnValuesEventArgs> ProcessCompleted;
 
-        public FS15_ReturnValuesEventArgs returnValues;
-
         protected override Utilitys.whichGame Game
         {
             get { return Utilitys.whichGame.FarmingSimulator2015; }

@@ -13,8 +13,6 @@ namespace DRALAVEL
         /// </summary>
         public event Action<FS17_ReturnValuesEventArgs> ProcessCompleted;
 
-        public FS17_ReturnValuesEventArgs returnValues;
-
         protected override Utilitys.whichGame Game
         {
             get { return Utilitys.whichGame.FarmingSimulator2017; }
