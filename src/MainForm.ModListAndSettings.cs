@@ -73,7 +73,7 @@ namespace FS_Mod_Manager_5
                     MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.White;
                 }
 
-                if (Path.GetExtension(MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].Cells["FileName"].Value.ToString()) == ".deactivated")
+                if (Path.GetExtension(MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].Cells["FileName"].Value.ToString()).ToLowerInvariant() == ".deactivated")
                 {
                     MainForm_LocalModFolderTab_ModInfos_dataGridView.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.Orange;
                 }
@@ -109,6 +109,7 @@ namespace FS_Mod_Manager_5
         {
             string SearchExpression = "ModPath = '" + MainForm_ModFolderTab_SelectFolderDescription_comboBox.Text.Replace("'", "''") + "'";
             DataRow[] FoundModFolderSettings = FSModManager5Settings_ds.Tables["ModFolders"].Select(SearchExpression);
+            if (FoundModFolderSettings.Length == 0) { return; }
 
             string ServerAddress = FoundModFolderSettings[0]["ServerAddress"].ToString();
             string UserName = FoundModFolderSettings[0]["UserName"].ToString();
@@ -324,6 +325,9 @@ namespace FS_Mod_Manager_5
                 {
                     try
                     {
+                        // nur eine lesbare Datei ersetzt die vorhandenen Einstellungen
+                        new DRALAVEL.Utilitys_Data().FSModManager5Settings_DataSet().ReadXml(LoadFSModManager5SettingsDialog.FileName);
+
                         if (File.Exists(FSModManager5Settings_xmlPath))
                         {
                             File.SetAttributes(FSModManager5Settings_xmlPath, FileAttributes.Normal);
@@ -337,7 +341,7 @@ namespace FS_Mod_Manager_5
                     }
                     catch (Exception ex)
                     {
-                        throw new Exception(ex.Message);
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }

@@ -253,8 +253,13 @@ namespace FS_Mod_Manager_5
                     }
                 }
             }
-            catch (Exception)
+            catch (ArgumentOutOfRangeException)
             {
+                // keine Zeile gewählt, nichts zu löschen
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
         private void MainForm_SettingsTab_Language_German_radioButton_CheckedChanged(object sender, EventArgs e)
@@ -371,7 +376,7 @@ namespace FS_Mod_Manager_5
 
         private void ErrorLog_DataView_RowFilter(string filter_text)
         {
-            ErrorLog_DataView.RowFilter = string.Format("LogInfo Like '%" + (filter_text ?? string.Empty).Replace("'", "''") + "%'");
+            ErrorLog_DataView.RowFilter = "LogInfo Like '%" + (filter_text ?? string.Empty).Replace("'", "''") + "%'";
         }
 
         private void MainForm_ErrorLogTab_showAllErrors_radioButton_CheckedChanged(object sender, EventArgs e)

@@ -91,15 +91,6 @@ namespace DRALAVEL
                     continue;
                 }
 
-                #region Vorhandene Datei überschreiben
-                if (File.Exists(outputFile) == true && overwriteFiles == true)
-                {
-                    // Vorhandene Datei überschreiben
-                    File.SetAttributes(outputFile, FileAttributes.Normal);
-                    File.Delete(outputFile);
-                }
-                #endregion Vorhandene Datei überschreiben
-
                 // Fortschrittsbalken:
                 sumOfDataWritten = 0;
                 bufferSize = 1048576; // 1024*1024
@@ -147,11 +138,20 @@ namespace DRALAVEL
                     throw;
                 }
 
+                #region Vorhandene Datei überschreiben
+                if (File.Exists(outputFile) == true && overwriteFiles == true)
+                {
+                    // Vorhandene Datei überschreiben
+                    File.SetAttributes(outputFile, FileAttributes.Normal);
+                    File.Delete(outputFile);
+                }
+                #endregion Vorhandene Datei überschreiben
+
                 File.Move(outputFile + ".incompleteCopy", (outputFile + ".incompleteCopy").Replace(".incompleteCopy", ""));
 
                 // Was wird mit der Ursprungsdatei gemacht:
                 // verschieben oder kopieren
-                if (copyOrMove == CopyOrMove.move)
+                if (copyOrMove == CopyOrMove.move && srcFile != outputFile)
                 {
                     try
                     {

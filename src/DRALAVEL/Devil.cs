@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using Tao.DevIl;
 
 namespace DRALAVEL
@@ -11,24 +12,32 @@ namespace DRALAVEL
             int imageID;
             Il.ilGenImages(1, out imageID);
             Il.ilBindImage(imageID);
-            Il.ilLoadL(Il.IL_DDS, DDSData, DDSData.Length);
+            try
+            {
+                if (!Il.ilLoadL(Il.IL_DDS, DDSData, DDSData.Length))
+                {
+                    throw new InvalidDataException("DDS image could not be read");
+                }
 
-            int imageWidth = Il.ilGetInteger(Il.IL_IMAGE_WIDTH);
-            int imageHeight = Il.ilGetInteger(Il.IL_IMAGE_HEIGHT);
-            Rectangle rectangle = new Rectangle(0, 0, imageWidth, imageHeight);
+                int imageWidth = Il.ilGetInteger(Il.IL_IMAGE_WIDTH);
+                int imageHeight = Il.ilGetInteger(Il.IL_IMAGE_HEIGHT);
+                Rectangle rectangle = new Rectangle(0, 0, imageWidth, imageHeight);
 
-            Il.ilConvertImage(Il.IL_BGRA, Il.IL_UNSIGNED_BYTE);
+                Il.ilConvertImage(Il.IL_BGRA, Il.IL_UNSIGNED_BYTE);
 
-            Bitmap bmp = new Bitmap(imageWidth, imageHeight);
-            BitmapData bitmapData = bmp.LockBits(rectangle, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+                Bitmap bmp = new Bitmap(imageWidth, imageHeight);
+                BitmapData bitmapData = bmp.LockBits(rectangle, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 
-            Il.ilCopyPixels(0, 0, 0, imageWidth, imageHeight, 1, Il.IL_BGRA, Il.IL_UNSIGNED_BYTE, bitmapData.Scan0);
+                Il.ilCopyPixels(0, 0, 0, imageWidth, imageHeight, 1, Il.IL_BGRA, Il.IL_UNSIGNED_BYTE, bitmapData.Scan0);
 
-            Il.ilDeleteImages(1, ref imageID);
+                bmp.UnlockBits(bitmapData);
 
-            bmp.UnlockBits(bitmapData);
-
-            return bmp;
+                return bmp;
+            }
+            finally
+            {
+                Il.ilDeleteImages(1, ref imageID);
+            }
         }
     }
 }

@@ -38,7 +38,7 @@ namespace DRALAVEL
             {
                 DataTable localMods = new Utilitys_Data().ModInfoDataTable();
                 string[] modFiles = Directory.GetFiles(modFolder)
-                                             .Where(file => Path.GetExtension(file) == ".zip" || Path.GetExtension(file) == ".deactivated")
+                                             .Where(file => Path.GetExtension(file).ToLowerInvariant() == ".zip" || Path.GetExtension(file).ToLowerInvariant() == ".deactivated")
                                              .OrderBy(file => Path.GetFileName(file), StringComparer.OrdinalIgnoreCase)
                                              .ToArray();
 

@@ -70,6 +70,8 @@ namespace FS_Mod_Manager_5.Tests
                 app.Find<RadioButton>("MainForm_ErrorLogTab_ownFilter_radioButton").Checked = true;
                 app.Find<TextBox>("MainForm_ErrorLogTab_ownFilter_textBox").Text = "'update'";
                 Assert.Equal(new[] { "2 Error: Running LUA method 'update'." }, Shown(grid));
+                app.Find<TextBox>("MainForm_ErrorLogTab_ownFilter_textBox").Text = "{";
+                Assert.Empty(Shown(grid));
                 app.Click("MainForm_ErrorLogTab_ClearOwnFilterTextbox_pictureBox");
                 Assert.Equal(7, grid.Rows.Count);
                 Assert.False(app.Find<PictureBox>("MainForm_ErrorLogTab_ClearOwnFilterTextbox_pictureBox").Visible);

@@ -43,7 +43,7 @@ namespace FS_Mod_Manager_5.Tests
         {
             string[] items = storeItems.Select((data, i) => game == FS15 ? "<storeItem>" + data + "<xmlFilename>item" + i + ".xml</xmlFilename></storeItem>" : "<storeItem xmlFilename=\"item" + i + ".xml\"/>").ToArray();
             object[] entries = { "modDesc.xml", App.ModDesc("Tractor", "1.3", "<iconFilename>icon.dds</iconFilename><storeItems>" + string.Concat(items) + "</storeItems>"),
-                                 "icon.dds", Dds, "store_tractor.dds", Dds, "store_trailer.png", Png() };
+                                 "icon.dds", Dds, "store_tractor.dds", Dds, "store_trailer.png", Png(), "broken.dds", new byte[] { 1, 2, 3 } };
             if (game == FS17)
             {
                 entries = entries.Concat(storeItems.SelectMany((data, i) => new object[] { "item" + i + ".xml", data.StartsWith("<name>") ? "<vehicle><storeData>" + data + "</storeData></vehicle>" : data })).ToArray();
@@ -100,14 +100,14 @@ namespace FS_Mod_Manager_5.Tests
             App.Run(app =>
             {
                 string folder = app.AddModFolder(FS17, "Mods");
-                WriteModWithItems(folder, FS17, "Tractor.zip", StoreData(FS17)[0], "broken <storeData>", "<vehicle/>");
+                WriteModWithItems(folder, FS17, "Tractor.zip", StoreData(FS17)[0], "broken <storeData>", "<vehicle/>", "<name>Tank</name><image>broken.dds</image>");
                 app.Start();
                 app.LoadFolder(FS17, folder);
                 SelectMod(app, "Tractor.zip");
 
                 Control[] items = app.Find<FlowLayoutPanel>("MainForm_ModDetails_UC_flowLayoutPanel").Controls.Cast<Control>().ToArray();
                 Assert.IsType<UC_ModDetails>(items[0]);
-                Assert.Equal(new[] { "item1.xml", "item2.xml" }, items.Skip(1).Select(error => Assert.IsType<UC_ModDetails_Error>(error).Controls.Find("Filename_label", true)[0].Text));
+                Assert.Equal(new[] { "item1.xml", "item2.xml", "item3.xml" }, items.Skip(1).Select(error => Assert.IsType<UC_ModDetails_Error>(error).Controls.Find("Filename_label", true)[0].Text));
                 Assert.All(items.Skip(1), error => Assert.NotEmpty(error.Controls.Find("ErrorMassege_textBox", true)[0].Text));
                 Assert.Equal("Tractor DE", app.Find<Label>("MainForm_ModDetails_Titel_Value_label").Text);
             });

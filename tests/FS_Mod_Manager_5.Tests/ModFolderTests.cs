@@ -44,6 +44,7 @@ namespace FS_Mod_Manager_5.Tests
             App.Run(app =>
             {
                 string folder = ModFolder(app, game);
+                App.WriteMod(folder, "Tank.ZIP", "modDesc.xml", App.ModDesc("Tank"));
                 app.Start();
                 DataTable mods;
                 using (new FileStream(Path.Combine(folder, "Copying.zip"), FileMode.Create, FileAccess.Write, FileShare.None))
@@ -51,7 +52,7 @@ namespace FS_Mod_Manager_5.Tests
                     mods = app.LoadFolder(game, folder);
                 }
 
-                Assert.Equal(new[] { "Broken.zip", "Copying.zip", "NoDesc.zip", "Tractor.zip", "Trailer.deactivated" }, mods.Rows.Cast<DataRow>().Select(r => r["FileName"]));
+                Assert.Equal(new[] { "Broken.zip", "Copying.zip", "NoDesc.zip", "Tank.ZIP", "Tractor.zip", "Trailer.deactivated" }, mods.Rows.Cast<DataRow>().Select(r => r["FileName"]));
                 DataRow tractor = app.Mod("Tractor.zip");
                 Assert.Equal("Tractor DE", tractor["Name"]);
                 Assert.Equal("1.2", tractor["Version"]);
@@ -68,13 +69,13 @@ namespace FS_Mod_Manager_5.Tests
                 Assert.Contains("modDesc.xml", app.Mod("NoDesc.zip")["Issues"].ToString());
                 Assert.True((bool)app.Mod("Copying.zip")["ModDescError"]);
 
-                Assert.Equal("5 Mods", app.Find<Label>("MainForm_ModFolderTab_CountedMods_Label").Text);
+                Assert.Equal("6 Mods", app.Find<Label>("MainForm_ModFolderTab_CountedMods_Label").Text);
                 Assert.Equal(100, app.Find<ProgressBar>("MainForm_LocalModFolderTab_CurrentDownload_progressBar").Value);
 
                 DataGridView grid = app.Find<DataGridView>("MainForm_LocalModFolderTab_ModInfos_dataGridView");
                 grid.Refresh();
                 Assert.Equal(Color.IndianRed, grid.Rows[0].DefaultCellStyle.BackColor);
-                Assert.Equal(Color.Orange, grid.Rows[4].DefaultCellStyle.BackColor);
+                Assert.Equal(Color.Orange, grid.Rows[5].DefaultCellStyle.BackColor);
             });
         }
 
@@ -177,6 +178,16 @@ namespace FS_Mod_Manager_5.Tests
 
                 DataRow[] added = app.Settings().Tables["ModFolders"].Select("ModPath = '" + target + "'");
                 Assert.Equal(FS17, added.Single()["Game"]);
+
+                // into the folder itself, which the folder dialog offers first: overwriting keeps the mod
+                byte[] broken = File.ReadAllBytes(Path.Combine(folder, "Broken.zip"));
+                mods = app.ModTable();
+                Tick(app, "Broken.zip");
+                app.Answer(App.Press("OK"));
+                app.Answer(App.Press("Yes"));
+                app.Click(move ? "MainForm_LocalModFolderTab_CutMod_button" : "MainForm_LocalModFolderTab_CopyMod_button");
+                app.WaitFor(() => app.ModTable() != mods, "the folder reloaded after the copy into itself");
+                Assert.Equal(broken, File.ReadAllBytes(Path.Combine(folder, "Broken.zip")));
             });
         }
 

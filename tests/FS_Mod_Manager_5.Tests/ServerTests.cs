@@ -109,6 +109,10 @@ namespace FS_Mod_Manager_5.Tests
 
                 DataTable local = app.LoadFolder(FS17, plain);
                 Assert.Empty(local.Rows);
+
+                // a game without mod folders: logging in has no server to open
+                app.Find<ComboBox>("MainForm_LocalModFolderTab_SelectGame_comboBox").Text = "FarmingSimulator2015";
+                app.Click("MainForm_ModFolderTab_ServerAdministration_Login_button");
             });
         }
 

@@ -179,7 +179,17 @@ namespace FS_Mod_Manager_5.Tests
                 string folder = app.AddModFolder(FS15, "A");
                 string export = Path.Combine(app.Root, "Export");
                 Directory.CreateDirectory(export);
+                string unreadable = Path.Combine(app.Root, "Unreadable", "ModManager5Settings.xml");
+                Directory.CreateDirectory(Path.GetDirectoryName(unreadable));
+                File.WriteAllText(unreadable, "<FSModManager5Settings>");
                 app.Start();
+
+                // an unreadable file is refused with its error and replaces nothing
+                app.Answer(App.ChooseFile(unreadable));
+                app.Answer(App.Press("OK"));
+                app.Click("MainForm_SettingsTab_ImportSettingsXML_button");
+                Assert.Equal(folder, app.Settings().Tables["ModFolders"].Rows[0]["ModPath"]);
+                Assert.Equal(folder, app.Find<DataGridView>("MainForm_SettingsTab_ModFolderSettings_dataGridView").Rows[0].Cells["ModPath"].Value);
 
                 app.Answer(App.ChooseFolder(export));
                 app.Click("MainForm_SettingsTab_ExportSettingsXML_button");
