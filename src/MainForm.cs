@@ -214,6 +214,7 @@ namespace FS_Mod_Manager_5
         }
         private void MainForm_SettingsTab_EditModFolder_button_Click(object sender, EventArgs e)
         {
+            if (MainForm_SettingsTab_ModFolderSettings_dataGridView.SelectedCells.Count == 0) { return; }
             string filter_ModPath = "ModPath = '" + MainForm_SettingsTab_ModFolderSettings_dataGridView.Rows[MainForm_SettingsTab_ModFolderSettings_dataGridView.SelectedCells[0].RowIndex].Cells["ModPath"].Value.ToString().Replace("'", "''") + "'";
             var foundRows = FSModManager5Settings_ds.Tables["ModFolders"].Select(filter_ModPath);
 
@@ -234,6 +235,7 @@ namespace FS_Mod_Manager_5
         /// </summary>
         private void MainForm_SettingsTab_DeleteModFolder_button_Click(object sender, EventArgs e)
         {
+            if (MainForm_SettingsTab_ModFolderSettings_dataGridView.SelectedCells.Count == 0) { return; }
             try
             {
                 var resources = FS_Mod_Manager_5.MyLanguages.Languages.ResourceManager.GetResourceSet(new CultureInfo(currentLanguage), true, true);
@@ -252,10 +254,6 @@ namespace FS_Mod_Manager_5
                         FSModManager5Settings_ds.WriteXml(FSModManager5Settings_xmlPath);
                     }
                 }
-            }
-            catch (ArgumentOutOfRangeException)
-            {
-                // keine Zeile gewählt, nichts zu löschen
             }
             catch (Exception ex)
             {
@@ -320,6 +318,7 @@ namespace FS_Mod_Manager_5
 
         private void MainForm_SettingsTab_SetModFolderAsDefault_button_Click(object sender, EventArgs e)
         {
+            if (MainForm_SettingsTab_ModFolderSettings_dataGridView.SelectedCells.Count == 0) { return; }
             string filter_ModPath = "ModPath = '" + MainForm_SettingsTab_ModFolderSettings_dataGridView.Rows[MainForm_SettingsTab_ModFolderSettings_dataGridView.SelectedCells[0].RowIndex].Cells["ModPath"].Value.ToString().Replace("'", "''") + "'";
             var foundRows = FSModManager5Settings_ds.Tables["ModFolders"].Select(filter_ModPath);
 
@@ -532,7 +531,14 @@ namespace FS_Mod_Manager_5
 
                     if (File.Exists(oldFile))
                     {
-                        File.Move(oldFile, newFile);
+                        try
+                        {
+                            File.Move(oldFile, newFile);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
                     }
                 }
             }
@@ -550,7 +556,14 @@ namespace FS_Mod_Manager_5
 
                     if (File.Exists(oldFile))
                     {
-                        File.Move(oldFile, newFile);
+                        try
+                        {
+                            File.Move(oldFile, newFile);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
                     }
                 }
             }

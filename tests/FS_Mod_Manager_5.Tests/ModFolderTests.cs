@@ -121,6 +121,17 @@ namespace FS_Mod_Manager_5.Tests
                 app.WaitFor(() => app.ModTable().Select("FileName = 'Trailer.zip'").Length == 1, "the activated mod");
                 Assert.True(File.Exists(Path.Combine(folder, "Trailer.zip")));
                 Assert.True(File.Exists(Path.Combine(folder, "Tractor.deactivated")));
+
+                // the mod is there active too: activating says why it cannot and keeps both files
+                File.Copy(Path.Combine(folder, "Tractor.deactivated"), Path.Combine(folder, "Tractor.zip"));
+                app.LoadFolder(FS15, folder);
+                Tick(app, "Tractor.deactivated");
+                string message = null;
+                app.Answer(dialog => { message = App.MessageText(dialog); App.Press("OK")(dialog); });
+                app.Click("MainForm_LocalModFolderTab_ActivateMod_button");
+                Assert.NotEmpty(message);
+                Assert.True(File.Exists(Path.Combine(folder, "Tractor.deactivated")));
+                Assert.True(File.Exists(Path.Combine(folder, "Tractor.zip")));
             });
         }
 

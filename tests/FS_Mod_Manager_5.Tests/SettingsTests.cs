@@ -76,6 +76,12 @@ namespace FS_Mod_Manager_5.Tests
                 Directory.CreateDirectory(folder);
                 app.Start();
 
+                // no mod folder yet: nothing to edit, to make the default or to delete
+                app.Click("MainForm_SettingsTab_EditModFolder_button");
+                app.Click("MainForm_SettingsTab_SetModFolderAsDefault_button");
+                app.Click("MainForm_SettingsTab_DeleteModFolder_button");
+                Assert.Equal(0, app.OpenDialogs);
+
                 bool refused = false;
                 app.Answer(dialog =>
                 {
